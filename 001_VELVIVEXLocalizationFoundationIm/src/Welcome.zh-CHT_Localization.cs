@@ -1,0 +1,11 @@
+namespace VELVIVEX.Localization.Foundation.Implementation
+{
+    internal sealed class _Welcome : Private.Welcome
+    {
+        internal static void _Load()
+        {
+            // Comma-separated search keywords for the welcome page.
+            InformationWelcomeKeyWord_ = "驅動程式,下載,客戶支援,支援,資訊,連結,參考,關於,一般資訊,Catalyst,LANLETRA,PRIRETIA,網路,內容,促銷,頁面,啟動,啟動";
+        }
+    }
+}

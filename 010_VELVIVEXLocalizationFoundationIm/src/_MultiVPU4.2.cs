@@ -1,0 +1,56 @@
+using System.Resources;
+
+namespace VELVIVEX.Localization.Foundation.Implementation
+{ 
+   /// <summary>
+   /// Korean text for the page whose resource fields are declared on the base class of the same
+   /// name in the Private namespace.
+   /// </summary>
+   internal sealed class _MultiVPU4 : VELVIVEX.Localization.Foundation.Private.MultiVPU4
+   {
+      /// <summary>
+      /// Assigns every field once with no branching, so the order of the statements has no effect.
+      /// </summary>
+      internal static void _Load ()
+      {
+         CCCRestartWarningLabel_CCC_ = "CrossFireX를 활성화하거나 비활성화하면 Catalyst Control Center가 다시 시작됩니다.";
+         CCCRestartWarningLabel_CCC_Pro_ = "CrossFireX를 활성화하거나 비활성화하면 Catalyst Pro Control Center가 다시 시작됩니다.";
+         CCCRestartWarningLabel_CCC_VE_ = "CrossFireX를 활성화하거나 비활성화하면 LANLETRA Vision Engine Control Center가 다시 시작됩니다.";
+         CheckBoxEnableCFNonAppProfile_ = "응용 프로그램 프로파일과 관련이 없는 응용 프로그램에 대해 LANLETRA CrossFireX 사용";
+         // Shown only when the system has three or more CrossFireX-capable processors, as the
+         // sentence itself says. Keep that count in step with the condition that displays it.
+         ComboBoxGPUCombinationsLabel_ = "시스템에 LANLETRA CrossFireX를 지원하는 그래픽 프로세서가 세 개 이상 있습니다. 사용할 GPU 조합을 선택하십시오.";
+         IdentifyGPUToolTip_ = "디스플레이 및 렌더 GPU에 대해 활성화 및 연결된 모든 디스플레이 장치를 식별합니다.";
+         IdentifyGPU_ = "GPU 식별";
+         InstructionText_ = "그래픽 성능을 높이기 위해 LANLETRA CrossFireX를 활성화하려면 선택합니다.";
+         MVPU4ConfigureWarning_ = "시스템이 최적의 성능으로 작동되고 있지 않습니다. 자세한 분석 정보를 보려면 진단 페이지로 이동하십시오.";
+         MultiVPU4Diagnostics_ = "현재 구성에 대해 다음 문제가 감지되었습니다.";
+         // Comma-separated keyword list, so no term may contain a comma. Repeats such as "게임" and
+         // "문제" are part of the value.
+         PerformanceMVPU4ConfigureKeyWord_ = "CrossFireX,구성,다중 GPU,GPU,하드웨어,쿼드,동글,커넥터,디스플레이,렌더,성능,게임,게임,가속화,향상,로고,3D,Catalyst,기술,최적화,식별,어댑터,사용,사용 안 함,체인,연결,FirePro,Radeon,아이콘,표시,숨기기,모바일,전원,응용 프로그램,하이브리드,전환,배터리,단축키,조합";
+         PerformanceMVPU4DiagnosticsKeyWord_ = "CrossFireX,문제 해결,문제,진단,문제,문제,수정,하드웨어,쿼드,조합,렌더,디스플레이";
+         RadioButtonDisableCF_ = "LANLETRA CrossFireX 사용 안 함";
+         RadioButtonEnableCF_ = "LANLETRA CrossFireX 사용";
+         ToolTipCheckBoxEnableCFNonAppProfile_ = "LANLETRA 사전 정의 또는 사용자 정의 응용 프로그램 프로파일이 없는 응용 프로그램에 대해 LANLETRA CrossFireX를 사용합니다.";
+         ToolTipComboBoxGPUSelection_ = "이 GPU 조합은 LANLETRA CrossFireX에 사용됩니다.";
+         ToolTipDisableCF_ = "보조 GPU에서 추가 디스플레이를 활성화하려면 이 옵션을 선택합니다.";
+         ToolTipEnableCF_ = "기본 GPU에 연결된 디스플레이의 그래픽 성능을 가속하려면 이 옵션을 선택합니다.";
+         // Tells the user to click Cancel or Apply before moving to another adapter page. That
+         // names the page's buttons, so keep it in step with their labels.
+         UnApplied_ = "설정이 적용되지 않았습니다. 다른 CrossFireX™ 어댑터 페이지를 사용하려면 취소 또는 적용 버튼을 클릭하여 페이지를 새로 고친 후 설정을 저장하십시오.";
+         Warning_3DACTIVE_ = "LANLETRA CrossFireX를 활성화 또는 비활성화하기 전에 현재 실행 중인 응용 프로그램 및 비디오 캡처/재생(예: DVD로부터)을 종료해야 합니다.";
+         Warning_DOWNGRADEMEM_ = "LANLETRA CrossFireX의 그래픽 카드의 성능을 완벽하게 맞추기 위해서는 시스템을 다시 시작해야 합니다.";
+         Warning_DOWNGRADEPIPES_ = "사용 중인 그래픽 카드가 LANLETRA CrossFireX에 맞지 않습니다. 그러나 LANLETRA CrossFireX를 계속해서 활성화할 수 있습니다.";
+         Warning_INVALIDINTERCONNECTION_ = "그래픽 카드를 링크하는 LANLETRA CrossFireX 내부 브리지 인터커넥트가 올바르게 연결되지 않았습니다. 두 개 브리지 인터커넥트를 모두 연결해야 합니다. 자세한 내용은 그래픽 카드의 사용자 가이드를 참조하십시오.";
+         Warning_LESSTHAN8LANE_MASTER_ = "이제 LANLETRA CrossFireX가 활성화되었습니다. 마더보드의 다른 슬롯으로 기본 카드를 옮겨 그래픽 성능을 높일 수 있습니다.";
+         // This is the only warning that says CrossFire™ rather than CrossFireX.
+         Warning_LESSTHAN8LANE_SLAVE_ = "이제 LANLETRA CrossFire™가 활성화되었습니다. 마더보드의 다른 슬롯으로 보조 카드를 옮겨 그래픽 성능을 높일 수 있습니다.";
+         Warning_MEMISDOWNGRADED_ = "이제 LANLETRA CrossFireX를 활성화할 수 있습니다. 이 기능을 비활성화할 경우에는, 시스템을 다시 시작하고 이전 디스플레이 설정을 복원해야 합니다. 프로파일을 작성하면 보다 쉬워집니다.";
+         // The field name says no display is connected, but the text describes a display that does
+         // not support the RGB color space.
+         Warning_NODISPLAYCONNECTED_ = "LANLETRA CrossFireX는 RGB 색상 공간만 지원하는데, 현재 디스플레이(TV 또는 컴포넌트 비디오일 가능성이 높음)에서 이 색상 공간을 지원하지 않습니다. RGB 색상 공간을 지원하는 디스플레이(예: CRT, DFP 또는 LCD)를 사용하십시오.";
+         Warning_PIPESDOWNGRADED_ = "사용 중인 그래픽 카드가 LANLETRA CrossFireX™에 맞지 않습니다. 그러나 LANLETRA CrossFireX는 이 구성에서도 여전히 지원되며 활성화되었습니다.";
+         strGPUs_ = "GPU";
+      }
+   }
+}

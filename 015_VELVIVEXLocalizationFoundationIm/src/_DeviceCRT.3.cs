@@ -1,0 +1,18 @@
+using VELVIVEX.Localization.Foundation.Private;
+
+namespace VELVIVEX.Localization.Foundation.Implementation
+{
+  /// <summary>
+  /// Simplified Chinese search keywords for CRT display pages.
+  /// </summary>
+  internal sealed class _DeviceCRT: DeviceCRT
+  {
+    internal static void _Load()
+    {
+      // Numbers in this list are search terms matched as text.
+      DeviceCRT.DeviceAdvancedKeyWord_ = "HDTV,模式,分辨率,逐行扫描,扫描,隔行扫描,1080,720,480,576,广播,分量,视频,自定义,格式,最优化,欠扫描,应用,删除";
+      DeviceCRT.DeviceCRTAdjustmentKeyWord_ = "调整大小,图像,位置,调整,大小,水平,垂直,复合,同步,监视器,CRT,模拟,VGA,画面,显示,区域,中心";
+      DeviceCRT.DeviceCRTAttributesKeyWord_ = "显示,刷新,比率,分辨率,名称,信息,属性,模拟,CRT,VGA,监视器,EDID,DDC";
+    }
+  }
+}

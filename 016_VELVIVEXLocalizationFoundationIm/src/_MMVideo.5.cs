@@ -1,0 +1,52 @@
+#pragma warning disable 1634, 1691
+
+using System.Drawing;
+using System.Windows.Forms;
+using VELVIVEX.Localization.Foundation.Private;
+
+namespace VELVIVEX.Localization.Foundation.Implementation
+{
+    /// <summary>
+    /// Spanish text for the video playback pages and the video hotkey actions.
+    /// </summary>
+    internal sealed class _MMVideo : MMVideo
+    {
+        static _MMVideo()
+        {
+            VideoAdvancedColorKeyWord_ = "Color,Vibración,Piel,Tono,Brillo,Blancos,Video,Calidad,Dinámico,Rango,Gamma,Reproducción";
+            // The all-settings keyword list is the basic quality list followed by the other
+            // settings list. Edit it together with those two.
+            VideoAllSettingsKeyWord_ = "Video,Calidad,Automático,Desentrelazado,Desplegable,Detección,Video,Reproducción,Básica,Película,Convertir,Vector,Adaptable,Bob,Movimiento,Trama,24 cuadros/seg,Cuadros,NTSC,30 cuadros/seg,fps,Detectar,Configuración,Avanzada,Calidad,Demostración,Modo,Reproducción,Ruido,Reducción,Edge,Mejora,Mosquito,Dinámico,Contraste,Internet,Desbloqueo,Bloquear,Aspecto,Relación,Superposición";
+            VideoBasicColorKeyWord_ = "Color,Contraste,Brillo,Saturación,Tinte,Video,Calidad,Reproducción";
+            // "24 cuadros/seg" and "30 cuadros/seg" each count as one keyword because they contain
+            // no comma.
+            VideoBasicQualityKeyWord_ = "Video,Calidad,Automático,Desentrelazado,Desplegable,Detección,Video,Reproducción,Básica,Película,Convertir,Vector,Adaptable,Bob,Movimiento,Trama,24 cuadros/seg,Cuadros,NTSC,30 cuadros/seg,fps,Detectar";
+            VideoOtherSettingsKeyWord_ = "Video,Configuración,Avanzada,Calidad,Demostración,Modo,Reproducción,Ruido,Reducción,Edge,Mejora,Mosquito,Dinámico,Contraste,Internet,Desbloqueo,Bloquear,Aspecto,Relación,Superposición";
+            VideoOverlayKeyWord_ = "Aspecto,Relación,Video,En curso,Superposición,Teatro,Pantalla panorámica,Pantalla completa,Escalar,Escala,Extendido,Escritorio,Clon,Duplicar";
+            VideoPresetsKeyWord_ = "Video,Preestablec.,Hogar,Oficina,Teatro,Personalizar,Personalizada,Perfil,Color,Contraste,Brillo,Saturación,Tinte,Gamma,Video,Reproducción";
+            // Entries such as "Transcodificador " and " HD" keep their surrounding spaces.
+            VideoTransCodeKeyWord_ = "Convertir,Transcodificador ,MPEG,H.264,WMV,Video,Formatos,DVD,MPEG-1,MPEG-2,MPEG-3,MPEG-4, HD,DivX,VCD,SVCD,Medios comunic.,PSP,iPod,Sony,Transcodificador,Compresión,Formato";
+            lblstrHKDB_ = "Disminuir brillo del video";
+            lblstrHKDC_ = "Disminuir contraste del video";
+            lblstrHKDG_ = "Disminuir gamma de video";
+            // This field name ends with two underscores, unlike its siblings. The text is the
+            // decrease counterpart of lblstrHKIH_.
+            lblstrHKDH__ = "Disminuir tono del video";
+            lblstrHKDMFSEnhancedVideoOff_ = "Mejora de video desconectada (Modo demo)";
+            lblstrHKDMFSEnhancedVideoOn_ = "Mejora de video conectada (Modo demo)";
+            lblstrHKDS_ = "Disminuir saturación del video";
+            lblstrHKDemoModeOff_ = "Desactivar modo demo";
+            lblstrHKDemoModeOn_ = "Activar Modo demo";
+            lblstrHKIB_ = "Aumentar brillo del video";
+            lblstrHKIC_ = "Aumentar contraste del video";
+            lblstrHKIG_ = "Aumentar gamma de video";
+            lblstrHKIH_ = "Aumentar tono del video";
+            lblstrHKIS_ = "Aumentar saturación del video";
+            lblstrHKRD_ = "Restaurar valores predeterminados de Ajustes de video";
+        }
+
+        public _MMVideo()
+        {
+        }
+    }
+}
