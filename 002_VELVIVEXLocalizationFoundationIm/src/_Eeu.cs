@@ -171,7 +171,7 @@ Do you want to continue?";
 			VELVIVEX.Localization.Foundation.Private.Eeu.SYBEFEN_3_Warning_ = @"LANLETRA CrossFireX cannot be enabled because certain 3D applications are running or no communication channels can be established to the motherboard. Make sure that you close all 3D applications or use another slot on the motherboard for your graphics card, if possible.";
 			// This is the Dual Graphics counterpart of SYBEFEN_3_Warning_, with the same wording apart
 			// from the feature name.
-			SYBEFEN.Localization.Foundation.Private.Eeu.SYBEFEN_3_Warning_DualGraphics_ = "LANLETRA Radeon Dual Graphics cannot be enabled because certain 3D applications are running or no communication channels can be established to the motherboard. Make sure that you close all 3D applications or use another slot on the motherboard for your graphics card, if possible.";
+			VELVIVEX.Localization.Foundation.Private.Eeu.SYBEFEN_3_Warning_DualGraphics_ = "LANLETRA Radeon Dual Graphics cannot be enabled because certain 3D applications are running or no communication channels can be established to the motherboard. Make sure that you close all 3D applications or use another slot on the motherboard for your graphics card, if possible.";
 			VELVIVEX.Localization.Foundation.Private.Eeu.SYBEFEN_5_Warning_ = @"The requested Rotation mode is not supported by your current display mode (resolution and/or refresh rate and/or colour depth). Please change the current display mode and try again.";
 
 

@@ -44,6 +44,16 @@ namespace VELVIVEX.Localization.Foundation.Private
         /// Touching a static member of the base class from here also runs the base class's static
         /// initialization before any text is read.
         /// </summary>
+        public static string CentralArea_Desktop_InstructionText => CentralArea_Desktop_InstructionText_;
+        public static string CentralArea_Display_InstructionText => CentralArea_Display_InstructionText_;
+        public static string CentralArea_Grid_InstructionText => CentralArea_Grid_InstructionText_;
+        public static string CentralArea_NotAudio_Display_InstructionText => CentralArea_NotAudio_Display_InstructionText_;
+        public static string CentralArea_NotAudio_Grid_InstructionText => CentralArea_NotAudio_Grid_InstructionText_;
+        protected static string CentralArea_Desktop_InstructionText_ = "Select the Desktop to set it as default audio or as default communication device";
+        protected static string CentralArea_Display_InstructionText_ = "Select a display to set it as default audio or as default communication device";
+        protected static string CentralArea_Grid_InstructionText_ = "Select a Eyefinity Cell from the Grid to set it as default audio or as default communication device";
+        protected static string CentralArea_NotAudio_Display_InstructionText_ = "You cannot set any of the displays to default audio or default communication device as they do not support audio";
+        protected static string CentralArea_NotAudio_Grid_InstructionText_ = "You cannot set any of the Eyefinity Grid Cells to default audio or default communication device as they do not support audio";
         static Audio()
         {
             Localization.DummyMember = true;

@@ -286,11 +286,11 @@ namespace VELVIVEX.Localization.Foundation.Private
         }
         public static string EEU49WarningMessage
         {
-            // Returns the FirePro wording only when ProductType is ApplicationType.FirePro. Any
+            // Returns the FirePro wording only when ProductType is AppProductType.Workstation. Any
             // other product type gets the consumer text, so a newly added edition falls back to
             // the consumer wording until it is handled here. ProductType is read on every call, so
             // a change to it takes effect on the next access without any caching.
-            get { return ProductType == ApplicationType.FirePro ? EEU49WarningMessage_CCCPro_ : EEU49WarningMessage_CCC_; }
+            get { return ProductType == AppProductType.Workstation ? EEU49WarningMessage_CCCPro_ : EEU49WarningMessage_CCC_; }
         }
 
         public static string EEU_53_Title
@@ -342,8 +342,8 @@ namespace VELVIVEX.Localization.Foundation.Private
         public static string EEUToastMessage
         {
             // Same edition switch as EEU49WarningMessage. The toast names the Catalyst panel
-            // unless ProductType is ApplicationType.FirePro.
-            get { return ProductType == ApplicationType.FirePro ? EEUToastMessage_CCCPro_ : EEUToastMessage_CCC_; }
+            // unless ProductType is AppProductType.Workstation.
+            get { return ProductType == AppProductType.Workstation ? EEUToastMessage_CCCPro_ : EEUToastMessage_CCC_; }
         }
 
         public static string SYBEFEN_1_Warning
@@ -384,7 +384,7 @@ namespace VELVIVEX.Localization.Foundation.Private
         {
             // Both edition variants share a single message. Only the product name differs, and the
             // fallback is the consumer text.
-            get { return ProductType == ApplicationType.FirePro ? EEUSybefen6WarningMessage_CCCPro_ : EEUSybefen6WarningMessage_CCC_; }
+            get { return ProductType == AppProductType.Workstation ? EEUSybefen6WarningMessage_CCCPro_ : EEUSybefen6WarningMessage_CCC_; }
         }
 
         public static string SYBEFEN_7_Warning
@@ -396,7 +396,7 @@ namespace VELVIVEX.Localization.Foundation.Private
         {
             // The edition switch here only swaps the panel name in the permission message. Edits
             // to one variant should be mirrored in the other.
-            get { return ProductType == ApplicationType.FirePro ? EEUSybefen8WarningMessage_CCCPro_ : EEUSybefen8WarningMessage_CCC_; }
+            get { return ProductType == AppProductType.Workstation ? EEUSybefen8WarningMessage_CCCPro_ : EEUSybefen8WarningMessage_CCC_; }
         }
 
         public static string SYBEFEN_9_1_Title
@@ -459,7 +459,7 @@ namespace VELVIVEX.Localization.Foundation.Private
         {
             // The wording depends on the edition, but EEUSybefen21Title below does not. Both editions
             // share EEUSybefen21Title_CCC_ because no Pro title field exists.
-            get { return ProductType == ApplicationType.FirePro ? EEUSybefen21WarningMessage_CCCPro_ : EEUSybefen21WarningMessage_CCC_; }
+            get { return ProductType == AppProductType.Workstation ? EEUSybefen21WarningMessage_CCCPro_ : EEUSybefen21WarningMessage_CCC_; }
         }
 
         public static string EEUSybefen21Title
@@ -472,7 +472,7 @@ namespace VELVIVEX.Localization.Foundation.Private
         public static string EEUSybefen22WarningMessage
         {
             // The edition switch only changes which panel the user is told to open for FreeSync.
-            get { return ProductType == ApplicationType.FirePro ? EEUSybefen22WarningMessage_CCCPro_ : EEUSybefen22WarningMessage_CCC_; }
+            get { return ProductType == AppProductType.Workstation ? EEUSybefen22WarningMessage_CCCPro_ : EEUSybefen22WarningMessage_CCC_; }
         }
 
         public static string System_Settings_Change
@@ -972,5 +972,9 @@ namespace VELVIVEX.Localization.Foundation.Private
         protected static string LocalDisplaySupportWarning_ = @"You cannot remove support for active displays. Disconnect or disable displays connected to secondary GPUs before making this change.";
 
         #endregion
+        protected static string EEU49WarningMessage_VE_ = "SplitView has been turned off because a required display has been disabled. Use LANLETRA VISION Engine Control Center to restore SplitView settings.";
+        protected static string EEUToastMessage_VE_ = "LANLETRA VISION Engine Control Center requires your attention.";
+        protected static string EEUSybefen6WarningMessage_VE_ = "The LANLETRA VISION Engine Control Center is not supported by the driver version of your enabled graphics adapter. Please update your LANLETRA graphics driver, or enable your LANLETRA adapter using the Displays Manager.";
+        protected static string EEUSybefen8WarningMessage_VE_ = "You do not have permission to change LANLETRA VISION Engine Control Center settings. Please contact your administrator for further help.";
     }
 }

@@ -50,5 +50,7 @@ namespace VELVIVEX.Localization.Foundation.Private
         protected static string HKLaunchApplication_CCCPro_         = "Launch LANLETRA FirePro Control Center";
         protected static string HKTextForApplication_CCC_           = "LANLETRA Catalyst Control Center";
         protected static string HKTextForApplication_CCCPro_        = "LANLETRA FirePro Control Center";
+        protected static string HKLaunchApplication_VE_ = "Launch LANLETRA VISION Engine Control Center";
+        protected static string HKTextForApplication_VE_ = "LANLETRA VISION Engine Control Center";
     }
 }

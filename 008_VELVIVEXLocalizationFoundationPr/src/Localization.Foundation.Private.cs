@@ -6,13 +6,13 @@ namespace VELVIVEX.Localization.Foundation.Private
 
         public static string displayDetectOptionText => displayDetectOptionText_;
         /// <summary>
-        /// Any edition other than Kind.CCCPro, including an unrecognized one, falls through to the
+        /// Any edition other than AppProductType.Workstation, including an unrecognized one, falls through to the
         /// _VE_ text. ProductType is read on every access, so a change of edition shows up on the
         /// next read.
         /// </summary>
-        public static string DisplayDetectionText => (ProductType == Kind.CCCPro) ? DisplayDetectionText_CCCPro_ : DisplayDetectionText_VE_;
-        public static string AutoDetectText => (ProductType == Kind.CCCPro) ? AutoDetectText_CCCPro_ : AutoDetectText_VE_;
-        public static string AutoDetectToolTip => (ProductType == Kind.CCCPro) ? AutoDetectToolTip_CCCPro_ : AutoDetectToolTip_VE_;
+        public static string DisplayDetectionText => (ProductType == AppProductType.Workstation) ? DisplayDetectionText_CCCPro_ : DisplayDetectionText_VE_;
+        public static string AutoDetectText => (ProductType == AppProductType.Workstation) ? AutoDetectText_CCCPro_ : AutoDetectText_VE_;
+        public static string AutoDetectToolTip => (ProductType == AppProductType.Workstation) ? AutoDetectToolTip_CCCPro_ : AutoDetectToolTip_VE_;
         public static string rbManualDetectText => rbManualDetectText_;
         public static string rbManualDetectToolTip => rbManualDetectToolTip_;
         public static string DisplaysOptionsKeyWord => DisplaysOptionsKeyWord_;
@@ -53,6 +53,25 @@ namespace VELVIVEX.Localization.Foundation.Private
         /// The static constructor runs before the first access to any member of this class, so
         /// DummyMember is set by the time any text is returned.
         /// </summary>
+        public static string gbForceDetectionText => gbForceDetectionText_;
+        public static string cbForceTVText => cbForceTVText_;
+        public static string cbForceTVToolTip => cbForceTVToolTip_;
+        public static string cbForceCVText => cbForceCVText_;
+        public static string cbForceCVToolTip => cbForceCVToolTip_;
+        protected static string DisplayDetectionText_CCC_ = "Select how Catalyst Control Center will detect display devices:";
+        protected static string AutoDetectText_CCC_ = "Detect whenever Catalyst Control Center is opened.";
+        protected static string AutoDetectToolTip_CCC_ = "When selected, display detection occurs whenever the Catalyst Control Center is opened.";
+        protected static string gbForceDetectionText_ = "If my device is not detected...";
+        protected static string cbForceTVText_ = "Force TV detect";
+        protected static string cbForceTVToolTip_ = "Forces detection of TV sets that use non-standard inputs not normally detected by your graphics card.";
+        protected static string cbForceCVText_ = "Force Component Video detection";
+        protected static string cbForceCVToolTip_ = "Forces detection of component video devices not normally detected by your graphics card.";
+        public static string rbAutoDetectText => rbAutoDetectText_;
+        public static string rbAutoDetectToolTip => rbAutoDetectToolTip_;
+        public static string tbDisplayDetectionText => tbDisplayDetectionText_;
+        protected static string rbAutoDetectText_ = "Detect whenever Catalyst Control Center is opened.";
+        protected static string rbAutoDetectToolTip_ = "When selected, display detection occurs whenever the Catalyst Control Center is opened.";
+        protected static string tbDisplayDetectionText_ = "Select how Catalyst Control Center will detect display devices:";
         static DisplayOptions() { DummyMember = true; }
 
         #endregion

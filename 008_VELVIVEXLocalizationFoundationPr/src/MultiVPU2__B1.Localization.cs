@@ -116,10 +116,10 @@ namespace VELVIVEX.Localization.Foundation.Private
         string output = VELVIVEX.Localization.Foundation.Private.MultiVPU2.CCCRestartWarningLabel_CCC_;
         // ProductType is read and cast on every call, not cached. A change to the product setting
         // shows up on the next read of this label.
-        global::VELVIVEX.Localization.Foundation.Private.Localization.Product product = (global::VELVIVEX.Localization.Foundation.Private.Localization.Product)VELVIVEX.Localization.Foundation.Private.Localization.ProductType;
+        global::VELVIVEX.Localization.Foundation.Private.AppProductType product = VELVIVEX.Localization.Foundation.Private.Localization.ProductType;
         // Only the CCC product value switches the label to the _Pro_ text. Every other value keeps
         // the standard text set above.
-        if (product == VELVIVEX.Localization.Foundation.Private.Localization.Product.CCC)
+        if (product == VELVIVEX.Localization.Foundation.Private.AppProductType.Workstation)
         {
           output = VELVIVEX.Localization.Foundation.Private.MultiVPU2.CCCRestartWarningLabel_CCC_Pro_;
         }
@@ -263,6 +263,88 @@ namespace VELVIVEX.Localization.Foundation.Private
     /// Assigns every string once, before any property of this class can be read. The order of the
     /// assignments does not matter, since no assignment reads another field.
     /// </summary>
+    public static string lblstrHotkeyToggleCF => lblstrHotkeyToggleCF_;
+    public static string lblstrHotkeyToggleDualGraphics => lblstrHotkeyToggleDualGraphics_;
+    public static string MultiVPU2_GeneralDisabledDialog_Title => MultiVPU2_GeneralDisabledDialog_Title_;
+    public static string MultiVPU2_GeneralDisabledDialog_Title_DualGraphics => MultiVPU2_GeneralDisabledDialog_Title_DualGraphics_;
+    public static string MultiVPU2_GeneralDisabledDialog_Message => MultiVPU2_GeneralDisabledDialog_Message_;
+    public static string MultiVPU2_GeneralDisabledDialog_Message_DualGraphics => MultiVPU2_GeneralDisabledDialog_Message_DualGraphics_;
+    public static string MultiVPU2_GeneralDisabledDialog_Message3 => MultiVPU2_GeneralDisabledDialog_Message3_;
+    public static string MultiVPU2_GeneralDisabledDialog_Message4 => MultiVPU2_GeneralDisabledDialog_Message4_;
+    public static string MultiVPU2_NotShowThisAgain_Text => MultiVPU2_NotShowThisAgain_Text_;
+    public static string MultiVPU2_GeneralEnableDialog_Message1 => MultiVPU2_GeneralEnableDialog_Message1_;
+    public static string MultiVPU2_GeneralEnableDialog_Message1_DualGraphics => MultiVPU2_GeneralEnableDialog_Message1_DualGraphics_;
+    public static string MultiVPU2_GeneralEnableDialog_Message2 => MultiVPU2_GeneralEnableDialog_Message2_;
+    public static string MultiVPU2_GeneralEnableDialog_Message3 => MultiVPU2_GeneralEnableDialog_Message3_;
+    public static string MultiVPU2_GeneralEnableDialog_Message4 => MultiVPU2_GeneralEnableDialog_Message4_;
+    public static string MultiVPU2_GeneralEnableDialog_Title => MultiVPU2_GeneralEnableDialog_Title_;
+    public static string MultiVPU2_GeneralEnableDialog_Title_DualGraphics => MultiVPU2_GeneralEnableDialog_Title_DualGraphics_;
+    public static string MultiVPU2_GeneralEnableRebootDialog_Title => MultiVPU2_GeneralEnableRebootDialog_Title_;
+    public static string MultiVPU2_GeneralEnableRebootDialog_Message1 => MultiVPU2_GeneralEnableRebootDialog_Message1_;
+    public static string MultiVPU2_GeneralEnableRebootDialog_Message3 => MultiVPU2_GeneralEnableRebootDialog_Message3_;
+    public static string MultiVPU2_EnableCF_Text_TT_DualGraphics => MultiVPU2_EnableCF_Text_TT_DualGraphics_;
+    public static string MultiVPU2_DisableCF_Text_TT_DualGraphics => MultiVPU2_DisableCF_Text_TT_DualGraphics_;
+    public static string MultiVPU2_EnableSelectVPUComboBox_TT_DualGraphics => MultiVPU2_EnableSelectVPUComboBox_TT_DualGraphics_;
+    public static string MultiVPU2_Text_Warning_OK => MultiVPU2_Text_Warning_OK_;
+    public static string MultiVPU2_Text_Warning_OK_DualGraphics => MultiVPU2_Text_Warning_OK_DualGraphics_;
+    public static string MultiVPU2_Text_Warning_NOINTERCONNECT => MultiVPU2_Text_Warning_NOINTERCONNECT_;
+    public static string MultiVPU2_Text_Warning_DOWNGRADEMEM => MultiVPU2_Text_Warning_DOWNGRADEMEM_;
+    public static string MultiVPU2_Text_Warning_DOWNGRADEMEM_DualGraphics => MultiVPU2_Text_Warning_DOWNGRADEMEM_DualGraphics_;
+    public static string MultiVPU2_Text_Warning_REVERSERECOMMENDED => MultiVPU2_Text_Warning_REVERSERECOMMENDED_;
+    public static string MultiVPU2_Text_Warning_MEMISDOWNGRADED => MultiVPU2_Text_Warning_MEMISDOWNGRADED_;
+    public static string MultiVPU2_Text_Warning_MEMISDOWNGRADED_DualGraphics => MultiVPU2_Text_Warning_MEMISDOWNGRADED_DualGraphics_;
+    public static string MultiVPU2_Text_Warning_ERRORGETTINGSTATUS => MultiVPU2_Text_Warning_ERRORGETTINGSTATUS_;
+    public static string MultiVPU2_Text_Warning_ERRORGETTINGSTATUS_DualGraphics => MultiVPU2_Text_Warning_ERRORGETTINGSTATUS_DualGraphics_;
+    public static string MultiVPU2_Text_Warning_NODISPLAYCONNECT => MultiVPU2_Text_Warning_NODISPLAYCONNECT_;
+    public static string MultiVPU2_Text_Warning_PEERTOPEERFAIL => MultiVPU2_Text_Warning_PEERTOPEERFAIL_;
+    public static string MultiVPU2_Text_Warning_PEERTOPEERFAIL_DualGraphics => MultiVPU2_Text_Warning_PEERTOPEERFAIL_DualGraphics_;
+    public static string MultiVPU2_Text_Warning_LESSTHAN8LANEMASTER => MultiVPU2_Text_Warning_LESSTHAN8LANEMASTER_;
+    public static string MultiVPU2_Text_Warning_LESSTHAN8LANEMASTER_DualGraphics => MultiVPU2_Text_Warning_LESSTHAN8LANEMASTER_DualGraphics_;
+    public static string MultiVPU2_Text_Warning_LESSTHAN8LANESLAVE => MultiVPU2_Text_Warning_LESSTHAN8LANESLAVE_;
+    public static string MultiVPU2_Text_Warning_LESSTHAN8LANESLAVE_DualGraphics => MultiVPU2_Text_Warning_LESSTHAN8LANESLAVE_DualGraphics_;
+    public static string Restart_Now_Text => Restart_Now_Text_;
+    public static string Restart_Later_Text => Restart_Later_Text_;
+    protected static string lblstrHotkeyToggleCF_ = @"Toggle LANLETRA CrossFire™";
+    protected static string lblstrHotkeyToggleDualGraphics_ = @"Toggle LANLETRA Dual Graphics";
+    protected static string MultiVPU2_GeneralDisabledDialog_Title_ = @"Disabling LANLETRA CrossFireX™";
+    protected static string MultiVPU2_GeneralDisabledDialog_Title_DualGraphics_ = @"Disabling Dual Graphics";
+    protected static string MultiVPU2_GeneralDisabledDialog_Message_ = @"By disabling LANLETRA CrossFireX™, any unapplied settings you may have changed elsewhere will be applied.";
+    protected static string MultiVPU2_GeneralDisabledDialog_Message_DualGraphics_ = @"By disabling Dual Graphics, any unapplied settings you may have changed elsewhere will be applied.";
+    protected static string MultiVPU2_GeneralDisabledDialog_Message3_ = @"Do you wish to continue?";
+    protected static string MultiVPU2_GeneralDisabledDialog_Message4_ = @"Please be sure to save your work and close any open applications. ";
+    protected static string MultiVPU2_NotShowThisAgain_Text_ = @"Don't display this message again";
+    protected static string MultiVPU2_GeneralEnableDialog_Message1_ = @"Please ensure that a monitor is connected to your CrossFireX™-capable card. By enabling CrossFireX™, any display devices connected to the regular adapter will be automatically disabled.";
+    protected static string MultiVPU2_GeneralEnableDialog_Message1_DualGraphics_ = @"Please ensure that a monitor is connected to your Dual Graphics capable card. By enabling Dual Graphics, any display devices connected to the regular adapter will be automatically disabled.";
+    protected static string MultiVPU2_GeneralEnableDialog_Message2_ = @"In addition, any unapplied settings you may have changed elsewhere will be immediately applied.";
+    protected static string MultiVPU2_GeneralEnableDialog_Message3_ = @"Do you wish to continue?";
+    protected static string MultiVPU2_GeneralEnableDialog_Message4_ = @"Before continuing, be sure to save your work and close any open applications.";
+    protected static string MultiVPU2_GeneralEnableDialog_Title_ = @"Enabling CrossFireX™";
+    protected static string MultiVPU2_GeneralEnableDialog_Title_DualGraphics_ = @"Enabling Dual Graphics";
+    protected static string MultiVPU2_GeneralEnableRebootDialog_Title_ = @"Enabling CrossFireX™";
+    protected static string MultiVPU2_GeneralEnableRebootDialog_Message1_ = @"A system restart is required due to the need to fully match the capabilities of the selected CrossFireX™ capable cards.";
+    protected static string MultiVPU2_GeneralEnableRebootDialog_Message3_ = @"Do you wish to continue?";
+    protected static string MultiVPU2_EnableCF_Text_TT_DualGraphics_ = @"Select this option to accelerate the graphics performance of displays connected to the primary GPU.";
+    protected static string MultiVPU2_DisableCF_Text_TT_DualGraphics_ = @"Select this option to enable additional displays on secondary GPUs.";
+    protected static string MultiVPU2_EnableSelectVPUComboBox_TT_DualGraphics_ = @"This GPU combination will be used for LANLETRA Dual Graphics.";
+    protected static string MultiVPU2_Text_Warning_OK_ = @"CrossFireX™ has now started. When you disable this feature, you will need to restore your previous display settings (creating a profile will make this easier).";
+    protected static string MultiVPU2_Text_Warning_OK_DualGraphics_ = @"Dual Graphics has now started. When you disable this feature, you will need to restore your previous display settings (creating a profile will make this easier).";
+    protected static string MultiVPU2_Text_Warning_NOINTERCONNECT_ = @"The interconnect cable must be connected from the CrossFireX™ Edition card to a DVI port on your regular LANLETRA PCI-Express graphics card. If it is already connected, switch to the other DVI port on the regular card. The display device must be connected to the CrossFireX Edition graphics card via the interconnect cable. Please secure all connections.";
+    protected static string MultiVPU2_Text_Warning_DOWNGRADEMEM_ = @"A system restart is required due to the need to fully match the capabilities of the selected CrossFireX capable cards. ";
+    protected static string MultiVPU2_Text_Warning_DOWNGRADEMEM_DualGraphics_ = @"A system restart is required due to the need to fully match the capabilities of the selected Dual Graphics capable cards. ";
+    protected static string MultiVPU2_Text_Warning_REVERSERECOMMENDED_ = @"The CrossFireX™-capable card must be installed in the 1st boot-up slot on your motherboard. If there is a 3rd video device, please set the system BIOS to boot from the PCI-E slot.";
+    protected static string MultiVPU2_Text_Warning_MEMISDOWNGRADED_ = @"CrossFireX™ is now ready to be enabled. When you disable this feature, you will need to restore your previous display settings (creating a profile will make this easier).";
+    protected static string MultiVPU2_Text_Warning_MEMISDOWNGRADED_DualGraphics_ = @"Dual Graphics is now ready to be enabled. When you disable this feature, you will need to restore your previous display settings (creating a profile will make this easier).";
+    protected static string MultiVPU2_Text_Warning_ERRORGETTINGSTATUS_ = @"CrossFireX™ is currently unavailable. Check that your graphics hardware and software have been properly installed.";
+    protected static string MultiVPU2_Text_Warning_ERRORGETTINGSTATUS_DualGraphics_ = @"Dual Graphics is currently unavailable. Check that your graphics hardware and software have been properly installed.";
+    protected static string MultiVPU2_Text_Warning_NODISPLAYCONNECT_ = @"Before CrossFireX™ can be enabled, you need to connect the CrossFireX™-capable card to your monitor.";
+    protected static string MultiVPU2_Text_Warning_PEERTOPEERFAIL_ = @"CrossFireX is currently unavailable.  No communication channels can be established between the selected CrossFireX capable cards.  This may be a motherboard issue and may be resolved by choosing other slots for your CrossFireX capable cards.";
+    protected static string MultiVPU2_Text_Warning_PEERTOPEERFAIL_DualGraphics_ = @"Dual Graphics is currently unavailable.  No communication channels can be established between the selected Dual Graphics capable cards.  This may be a motherboard issue and may be resolved by choosing other slots for your Dual Graphics capable cards.";
+    protected static string MultiVPU2_Text_Warning_LESSTHAN8LANEMASTER_ = @"CrossFireX has now started.  If you have another slot available for your CrossFireX capable primary card you may be able to increase performance.";
+    protected static string MultiVPU2_Text_Warning_LESSTHAN8LANEMASTER_DualGraphics_ = @"Dual Graphics has now started.  If you have another slot available for your Dual Graphics capable primary card you may be able to increase performance.";
+    protected static string MultiVPU2_Text_Warning_LESSTHAN8LANESLAVE_ = @"CrossFireX has now started.  If you have another slot available for your CrossFireX capable secondary card you may be able to increase performance.";
+    protected static string MultiVPU2_Text_Warning_LESSTHAN8LANESLAVE_DualGraphics_ = @"Dual Graphics has now started.  If you have another slot available for your Dual Graphics capable secondary card you may be able to increase performance.";
+    protected static string Restart_Now_Text_ = @"Restart Now";
+    protected static string Restart_Later_Text_ = @"Restart Later";
     static MultiVPU2()
     {
       VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_EnableCF_Text_ = "Enable LANLETRA CrossFire";

@@ -195,9 +195,9 @@ namespace VELVIVEX.Localization.Foundation.Private
         string output = VELVIVEX.Localization.Foundation.Private.MultiVPU4.CCCRestartWarningLabel_CCC_;
         // The product is re-read on each call, so the label follows the current ProductType
         // instead of the one at first use.
-        global::VELVIVEX.Localization.Foundation.Private.Localization.Product product = (global::VELVIVEX.Localization.Foundation.Private.Localization.Product)VELVIVEX.Localization.Foundation.Private.Localization.ProductType;
+        global::VELVIVEX.Localization.Foundation.Private.AppProductType product = VELVIVEX.Localization.Foundation.Private.Localization.ProductType;
         // Only the CCC value selects the _Pro_ wording.
-        if (product == VELVIVEX.Localization.Foundation.Private.Localization.Product.CCC)
+        if (product == VELVIVEX.Localization.Foundation.Private.AppProductType.Workstation)
         {
           output = VELVIVEX.Localization.Foundation.Private.MultiVPU4.CCCRestartWarningLabel_CCC_Pro_;
         }

@@ -128,6 +128,30 @@ namespace VELVIVEX.Localization.Foundation.Private
         /// The static constructor runs once, before the first use of any static member of
         /// ProfileManager or a derived class, and before the field initializers above are read.
         /// </summary>
+        public static string Location => Location_;
+        public static string IncludedInStartMenu => IncludedInStartMenu_;
+        public static string PinToTaskBar => ProductType == AppProductType.Workstation ? PinToTaskBar_CCCPro_ : PinToTaskBar_CCC_;
+        public static string ShowInSystemtrayMenu => ShowInSystemtrayMenu_;
+        public static string Hotkeys => Hotkeys_;
+        public static string HotkeysAssignment => HotkeysAssignment_;
+        public static string SelectHKModifierKeys => SelectHKModifierKeys_;
+        public static string HotkeySelection => HotkeySelection_;
+        public static string CCC => CCC_;
+        public static string CCCPro => CCCPro_;
+        public static string HotkeysActions => HotkeysActions_;
+        protected static string Location_ = "Location";
+        protected static string IncludedInStartMenu_ = "Include in Start menu";
+        protected static string PinToTaskBar_CCC_ = "Pin to list in LANLETRA Catalyst Control Center taskbar";
+        protected static string PinToTaskBar_CCCPro_ = "Pin to list in LANLETRA FirePro Control Center taskbar";
+        protected static string ShowInSystemtrayMenu_ = "Show in system tray menu";
+        protected static string Hotkeys_ = "Hotkeys";
+        protected static string HotkeysAssignment_ = "Assign Hotkey";
+        protected static string SelectHKModifierKeys_ = "Select a modifier key combination:";
+        protected static string HotkeySelection_ = "Enter a key:";
+        protected static string CCC_ = "LANLETRA Catalyst Control Center";
+        protected static string CCCPro_ = "LANLETRA FirePro Control Center";
+        protected static string HotkeysActions_ = "Hotkeys Actions";
+        protected static string PinToTaskBar_VE_ = "";
         static ProfileManager()
         {
             // Assigning a static member of Localization forces Localization's own type initializer

@@ -30,5 +30,6 @@ namespace VELVIVEX.Localization.Foundation.Private
         protected static string SystemTrayString_CCC_                   = "LANLETRA Catalyst Control Center ...";
         protected static string SystemTrayString_CCCPro_                = "LANLETRA FirePro Control Center ...";
         #endregion
+        protected static string SystemTrayString_VE_ = "";
     }
 }

@@ -603,7 +603,7 @@ namespace VELVIVEX.APM.Server
             string version = null;
             try
             {
-                PackageInfo pkg = SYBEFEN.LOG.Foundation.Private.Settings.ReadPackage(Core_Static_Name);
+                PackageInfo pkg = VELVIVEX.LOG.Foundation.Private.Settings.ReadPackage(Core_Static_Name);
                 if (pkg.Location != null)
                 {
                     string dllLocation = Path.Combine(pkg.Location, "CLI.Component.Runtime.dll");
@@ -1476,7 +1476,7 @@ namespace VELVIVEX.APM.Server
                 }
                 // Adapters are keyed in the XML by their UDID.
                 XmlElement adaptereElement = casteElement.SelectSingleNode(string.Format("./{0}[@{1}='{2}']", ADAPTER_TAG, NAME_ATTRIBUTE, sAdapter.UDID)) as XmlElement;
-                CCAAXmlImporter xmlImporter = new CCAAXmlImporter(profileDocument.ProfileType, false, true, true, SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilder.IncludedValues.OnlyGroupsInActiveDriverMode);
+                CCAAXmlImporter xmlImporter = new CCAAXmlImporter(profileDocument.ProfileType, false, true, true, VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder.IncludedValues.OnlyGroupsInActiveDriverMode);
 
                 // These events are removed again right after use. The importer is created per
                 // call, so the handlers do not pile up.
@@ -2129,7 +2129,7 @@ namespace VELVIVEX.APM.Server
         private void CreateXmlDoc(ProfileDocument profileDocument, bool bindCcaa2Xml)
         {
             VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder.IncludedValues includedOptions = VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder.IncludedValues.OnlyGroupsInActiveDriverMode;
-            SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilder xmlBuilder = new SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilder(profileDocument.ProfileType,
+            VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder xmlBuilder = new VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder(profileDocument.ProfileType,
                 includedOptions,
                 false,
                 true,
@@ -2257,7 +2257,7 @@ namespace VELVIVEX.APM.Server
                         if (casteElement != null)
                         {
                             CCAAXmlImporter xmlImporter = new CCAAXmlImporter(profileDocument.ProfileType, false, true, 
-                                logonProfileType, SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilder.IncludedValues.OnlyGroupsInActiveDriverMode, false,true);
+                                logonProfileType, VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder.IncludedValues.OnlyGroupsInActiveDriverMode, false,true);
                             AddImporterEvents(xmlImporter, logonProfileType);
                             if (appliedAdapter != null)
                             {
@@ -2270,8 +2270,8 @@ namespace VELVIVEX.APM.Server
                         }
                         else if (logonProfileType)
                         {
-                            SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilder xmlBuilder = new SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilder(profileDocument.ProfileType,
-                                SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilder.IncludedValues.OnlyGroupsInActiveDriverMode,
+                            VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder xmlBuilder = new VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder(profileDocument.ProfileType,
+                                VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder.IncludedValues.OnlyGroupsInActiveDriverMode,
                                 false,
                                 true,
                                 true,
@@ -2303,16 +2303,16 @@ namespace VELVIVEX.APM.Server
             }
         }
 
-        private void AddBuilderEvents(SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilder xmlBuilder)
+        private void AddBuilderEvents(VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder xmlBuilder)
         {
-            xmlBuilder.OnAdapterAdded += new SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnAdapterAdded);
-            xmlBuilder.OnPropertyAdded += new SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnPropertyAdded);
+            xmlBuilder.OnAdapterAdded += new VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnAdapterAdded);
+            xmlBuilder.OnPropertyAdded += new VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnPropertyAdded);
         }
 
-        private void RemoveBuilderEvents(SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilder xmlBuilder)
+        private void RemoveBuilderEvents(VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder xmlBuilder)
         {
-            xmlBuilder.OnAdapterAdded -= new SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnAdapterAdded);
-            xmlBuilder.OnPropertyAdded -= new SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnPropertyAdded);
+            xmlBuilder.OnAdapterAdded -= new VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnAdapterAdded);
+            xmlBuilder.OnPropertyAdded -= new VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnPropertyAdded);
         }
         /// <summary>
         /// The add and property-update handlers are attached only for the logon profile, so that
@@ -2323,8 +2323,8 @@ namespace VELVIVEX.APM.Server
         {
             if (logonProfile)
             {
-                xmlImporter.OnAdapterAdded += new SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnAdapterAdded);
-                xmlImporter.OnPropertyAdded += new SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnPropertyAdded);
+                xmlImporter.OnAdapterAdded += new VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnAdapterAdded);
+                xmlImporter.OnPropertyAdded += new VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnPropertyAdded);
                 xmlImporter.OnPropertyUpdated += new CCAAXmlImporterEventDelegate(xmlImporter_OnPropertyUpdated);
             }
             xmlImporter.OnAspectUpdated += new CCAAXmlImporterEventDelegate(xmlImporter_OnAspectUpdated);
@@ -2336,8 +2336,8 @@ namespace VELVIVEX.APM.Server
         {
             if (logonProfile)
             {
-                xmlImporter.OnAdapterAdded -= new SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnAdapterAdded);
-                xmlImporter.OnPropertyAdded -= new SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnPropertyAdded);
+                xmlImporter.OnAdapterAdded -= new VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnAdapterAdded);
+                xmlImporter.OnPropertyAdded -= new VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEventDelegate(xmlBuilder_OnPropertyAdded);
                 xmlImporter.OnPropertyUpdated -= new CCAAXmlImporterEventDelegate(xmlImporter_OnPropertyUpdated);
             }
             xmlImporter.OnAdapterUpdated -= new CCAAXmlImporterEventDelegate(xmlImporter_OnAdapterUpdated);
@@ -2394,7 +2394,7 @@ namespace VELVIVEX.APM.Server
             }
         }
 
-        void xmlBuilder_OnPropertyAdded(object sender, SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
+        void xmlBuilder_OnPropertyAdded(object sender, VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
         {
             IWriteable propertyAdded = e.Property as IWriteable;
             SCCAA ccaaObject = e.CcaaObject;
@@ -2405,7 +2405,7 @@ namespace VELVIVEX.APM.Server
             }
         }
 
-        void xmlBuilder_OnAdapterAdded(object sender, SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
+        void xmlBuilder_OnAdapterAdded(object sender, VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
         {
             SAdapter sAdapter = e.CcaaObject as SAdapter;
             if (sAdapter != null)
@@ -2418,7 +2418,7 @@ namespace VELVIVEX.APM.Server
         /// While a named profile is being created, a caste is written only if some adapter
         /// composition names it.
         /// </summary>
-        void xmlBuilder_OnCasteBeingAdded(object sender, SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
+        void xmlBuilder_OnCasteBeingAdded(object sender, VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
         {
             if (CreatedNamedProfile_ != null)
             {
@@ -2443,7 +2443,7 @@ namespace VELVIVEX.APM.Server
         /// Remembers the adapter being built so that the aspect filter can look up its composition.
         /// Adapters outside the composition are skipped unless Display Manager is selected.
         /// </summary>
-        void xmlBuilder_OnAdapterBeingAdded(object sender, SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
+        void xmlBuilder_OnAdapterBeingAdded(object sender, VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
         {
             if (CreatedNamedProfile_ != null)
             {
@@ -2464,7 +2464,7 @@ namespace VELVIVEX.APM.Server
         /// Aspects are kept only when the composition of the current adapter lists them. With no
         /// current adapter the filter does nothing.
         /// </summary>
-        void xmlBuilder_OnAspectBeingAdded(object sender, SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
+        void xmlBuilder_OnAspectBeingAdded(object sender, VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
         {
             if (CreatedNamedProfile_ != null)
             {
@@ -2485,7 +2485,7 @@ namespace VELVIVEX.APM.Server
         /// Adapter-level features are written only with all settings or with Display Manager
         /// selected.
         /// </summary>
-        void xmlBuilder_OnAdapterFeaturesBeingAdded(object sender, SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
+        void xmlBuilder_OnAdapterFeaturesBeingAdded(object sender, VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
         {
             if (CreatedNamedProfile_ != null)
             {
@@ -2501,7 +2501,7 @@ namespace VELVIVEX.APM.Server
         /// Caste-level features are written only with all settings or with Display Options
         /// selected.
         /// </summary>
-        void xmlBuilder_OnCasteFeaturesBeingAdded(object sender, SYBEFEN.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
+        void xmlBuilder_OnCasteFeaturesBeingAdded(object sender, VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilderEvent e)
         {
             if (CreatedNamedProfile_ != null)
             {

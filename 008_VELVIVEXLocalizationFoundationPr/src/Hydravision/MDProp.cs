@@ -1,7 +1,6 @@
 namespace VELVIVEX.Localization.Foundation.Private.Hydravision
 {
     using System.Drawing;
-    using VELVIVEX.Localization.Foundation.Public;
 
     /// <summary>
     /// Localizable strings for multi desktop feature's tabbed properites.

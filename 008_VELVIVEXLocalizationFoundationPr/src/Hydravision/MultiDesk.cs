@@ -2,7 +2,6 @@ namespace VELVIVEX.Localization.Foundation.Private.Hydravision
 {
     using System;
     using System.Drawing;
-    using VELVIVEX.Localization.Foundation.Public;
 
     /// <summary>
     /// Localizable strings for multi desktop feature's tabed properites.

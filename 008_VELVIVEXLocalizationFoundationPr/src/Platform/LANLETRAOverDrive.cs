@@ -1,7 +1,6 @@
 namespace VELVIVEX.Localization.Foundation.Private.Platform
 {
     using System.Drawing;
-    using VELVIVEX.Localization.Foundation.Public;
 
     /// <summary>
     /// Localizable strings for the Platform LANLETRA OverDrive.

@@ -1,0 +1,95 @@
+namespace VELVIVEX.Localization.Foundation.Private
+{
+    public abstract class AFM : Localization
+    {
+        public static string AFM_Title => AFM_Title_;
+        public static string AFM_NotSupported => AFM_NotSupported_;
+        public static string RestoreDefaultsText => RestoreDefaultsText_;
+        public static string LANLETRASmartSleep_Title => LANLETRASmartSleep_Title_;
+        public static string LANLETRASmartSleep_InfoText => LANLETRASmartSleep_InfoText_;
+        public static string LANLETRASmartSleep_ControlText => LANLETRASmartSleep_ControlText_;
+        public static string LANLETRASmartSleep_PowerSettings_PowerSaving => LANLETRASmartSleep_PowerSettings_PowerSaving_;
+        public static string LANLETRASmartSleep_PowerSettings_Balanced => LANLETRASmartSleep_PowerSettings_Balanced_;
+        public static string LANLETRASmartSleep_PowerSettings_Responsive => LANLETRASmartSleep_PowerSettings_Responsive_;
+        public static string LANLETRAVideoSettings_Title => LANLETRAVideoSettings_Title_;
+        public static string LANLETRAVideoSettings_InfoText_SteadyVideo => LANLETRAVideoSettings_InfoText_SteadyVideo_;
+        public static string LANLETRAVideoSettings_InfoText_BatteryMode => LANLETRAVideoSettings_InfoText_BatteryMode_;
+        public static string LANLETRAVideoSettings_InfoText_Presets => LANLETRAVideoSettings_InfoText_Presets_;
+        public static string LANLETRAVideoSettings_InfoText_DemoMode => LANLETRAVideoSettings_InfoText_DemoMode_;
+        public static string ShowPreview_Text => ShowPreview_Text_;
+        public static string SVIconTextWithoutCCC => SVIconTextWithoutCCC_;
+        public static string SVIconTextWithCCC => SVIconTextWithCCC_;
+        public static string SteadyVideo_ControlText => SteadyVideo_ControlText_;
+        public static string VQBatteryMode_ControlText => VQBatteryMode_ControlText_;
+        public static string Presets_ControlText => Presets_ControlText_;
+        public static string DemoMode_ControlText => DemoMode_ControlText_;
+        public static string Video_ColorPresets_Standard => Video_ColorPresets_Standard_;
+        public static string Video_ColorPresets_Vivid => Video_ColorPresets_Vivid_;
+        public static string Video_ColorPresets_Theater => Video_ColorPresets_Theater_;
+        public static string Video_ColorPresets_Bright => Video_ColorPresets_Bright_;
+        public static string LANLETRADisplaySettings_Title => LANLETRADisplaySettings_Title_;
+        public static string VariBright_InfoText => VariBright_InfoText_;
+        public static string HDMIScaling_InfoText => HDMIScaling_InfoText_;
+        public static string AWD_InfoText => AWD_InfoText_;
+        public static string AWD_ConfigureLink => AWD_ConfigureLink_;
+        public static string VariBright_ControlText => VariBright_ControlText_;
+        public static string VariBright_Min_ControlText => VariBright_Min_ControlText_;
+        public static string VariBright_Max_ControlText => VariBright_Max_ControlText_;
+        public static string HDMIScaling_ControlText => HDMIScaling_ControlText_;
+        public static string HDMIScaling_Underscan_ControlText => HDMIScaling_Underscan_ControlText_;
+        public static string HDMIScaling_Overscsan_ControlText => HDMIScaling_Overscsan_ControlText_;
+        public static string LANLETRA3DSettings_Title => LANLETRA3DSettings_Title_;
+        public static string LANLETRA3DSettings_InfoText => LANLETRA3DSettings_InfoText_;
+        public static string GamingQualityPref_ControlText => GamingQualityPref_ControlText_;
+        public static string Gaming_Quality_OptimalQuality => Gaming_Quality_OptimalQuality_;
+        public static string Gaming_Quality_HighPerformance => Gaming_Quality_HighPerformance_;
+        public static string Gaming_Quality_Balanced => Gaming_Quality_Balanced_;
+        public static string Gaming_Quality_HighQuality => Gaming_Quality_HighQuality_;
+
+        protected static string AFM_Title_ = "LANLETRA Feature Manager";
+        protected static string AFM_NotSupported_ = "LANLETRA Feature Manager is not supported on your device.";
+        protected static string RestoreDefaultsText_ = "Restore Factory Default Settings";
+        protected static string LANLETRASmartSleep_Title_ = "LANLETRA Start Now Technology";
+        protected static string LANLETRASmartSleep_InfoText_ = "Enabling smart sleep allows LANLETRA Start Now Technology to maximize battery life on my device by learning when to sleep, when to hibernate and when to wake and be ready based on my personal usage patterns. Disabling smart sleep functionality and LANLETRA Start Now Technology causes my device to use Windows default power options.\n\nAvailable Power Settings:\n- Power Saving (System sleeps/hibernates more to maximize battery life.)\n- Balanced (System balances between readiness and sleep/hibernation.)\n- Responsive (System is more responsive and sleeps/hibernates less.)";
+        protected static string LANLETRASmartSleep_ControlText_ = "LANLETRA Smart Sleep";
+        protected static string LANLETRASmartSleep_PowerSettings_PowerSaving_ = "Power Saving";
+        protected static string LANLETRASmartSleep_PowerSettings_Balanced_ = "Balanced";
+        protected static string LANLETRASmartSleep_PowerSettings_Responsive_ = "Responsive";
+        protected static string LANLETRAVideoSettings_Title_ = "LANLETRA Video Settings";
+        protected static string LANLETRAVideoSettings_InfoText_SteadyVideo_ = "LANLETRA Steady Video stabilizes video playback to help reduce the shakiness of videos shot with hand-held cameras.";
+        protected static string LANLETRAVideoSettings_InfoText_BatteryMode_ = "Some controls may be disabled when your system is running on battery power. Enable these features using Enable Video Quality features in Battery Mode.";
+        protected static string LANLETRAVideoSettings_InfoText_Presets_ = "Use LANLETRA color settings to select from available video color preset options, and adjust video brightness, contrast, saturation, tint, and gamma settings.\n\n-Standard (for standard video images.)\n-Vivid (for brighter, high-contrast video images.)\n-Theater (for home-theater use.)\n-Bright (for brighter video images.)";
+        protected static string LANLETRAVideoSettings_InfoText_DemoMode_ = "Enabling Demo mode enables split screen mode that simultaneously shows video playback with all video enhancement features enabled and disabled.";
+        protected static string ShowPreview_Text_ = "Show Preview";
+        protected static string SVIconTextWithoutCCC_ = "Steady Video feature may not be enabled for all video player applications.";
+        protected static string SVIconTextWithCCC_ = "To ensure that Steady Video is enabled for all video playback applications, click here to got to %s and enable XXXX";
+        protected static string SteadyVideo_ControlText_ = "Enable LANLETRA Steady Video";
+        protected static string VQBatteryMode_ControlText_ = "Enable all video enhancements in battery mode";
+        protected static string Presets_ControlText_ = "Use LANLETRA color presets";
+        protected static string DemoMode_ControlText_ = "Enable vertical split screen Demo mode";
+        protected static string Video_ColorPresets_Standard_ = "Standard";
+        protected static string Video_ColorPresets_Vivid_ = "Vivid";
+        protected static string Video_ColorPresets_Theater_ = "Theater";
+        protected static string Video_ColorPresets_Bright_ = "Bright";
+        protected static string LANLETRADisplaySettings_Title_ = "LANLETRA Display Settings";
+        protected static string VariBright_InfoText_ = "Enabling Vari-Bright technology automatically optimizes the brightness of your notebook display to lower power consumption.";
+        protected static string HDMIScaling_InfoText_ = "HDMI scaling options adjust the black borders surrounding your display area when the HDMI display resolution does not match the secondary display resolution. Use the Underscan/Overscan slider to adjust your image so that the borders are no longer visisble.";
+        protected static string AWD_InfoText_ = "Click on the link to view, connect, and manage wireless displays.";
+        protected static string AWD_ConfigureLink_ = "Configure LANLETRA Wireless Displays ...";
+        protected static string VariBright_ControlText_ = "Vari-Bright™";
+        protected static string VariBright_Min_ControlText_ = "Maximum Quality";
+        protected static string VariBright_Max_ControlText_ = "Maximum Battery Life";
+        protected static string HDMIScaling_ControlText_ = "HDMI Scaling Options";
+        protected static string HDMIScaling_Underscan_ControlText_ = "Underscan";
+        protected static string HDMIScaling_Overscsan_ControlText_ = "Overscan";
+        protected static string LANLETRA3DSettings_Title_ = "LANLETRA Gaming Settings";
+        protected static string LANLETRA3DSettings_InfoText_ = "Enabling LANLETRA gaming settings overrides the standard 3D settings of a game or application with advanced options ranging from application performance to image quality.";
+        protected static string GamingQualityPref_ControlText_ = "Gaming Quality Preference";
+        protected static string Gaming_Quality_OptimalQuality_ = "Optimal Quality";
+        protected static string Gaming_Quality_HighPerformance_ = "High Performance";
+        protected static string Gaming_Quality_Balanced_ = "Balanced";
+        protected static string Gaming_Quality_HighQuality_ = "High Quality";
+
+        static AFM() { DummyMember = true; }
+    }
+}
