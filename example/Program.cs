@@ -28,6 +28,9 @@ namespace Example
             Console.WriteLine("Eeu.EEU_1_Warning: " + Eeu.EEU_1_Warning);
             Console.WriteLine("MMVideo.lblstrHKDB: " + MMVideo.lblstrHKDB);
             Console.WriteLine("DashboardShared.lblHotkey_Rotate90: " + DashboardShared.lblHotkey_Rotate90);
+            Controls.Common control = new Controls.Common();
+            VELVIVEX.LOCALIZATION.Foundation.Private.Localization.Localize(control);
+            Console.WriteLine("Label CopySelectedRow of a localized control: " + control.CopySelectedRow.Text);
             return 0;
         }
     }

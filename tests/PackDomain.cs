@@ -3,6 +3,7 @@ using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Threading;
+using SYBEFENCultureInfo = VELVIVEX.LOCALIZATION.Foundation.Private.SYBEFENCultureInfo;
 using VELVIVEX.Localization.Foundation.Private;
 
 namespace Tests
@@ -13,18 +14,17 @@ namespace Tests
     /// </summary>
     public sealed class PackDomain : MarshalByRefObject
     {
-        public static string Read(CultureInfo culture, AppProductType edition, string textClass, string getter)
+        /// <summary>
+        /// A getter of a text class, read with the UI culture `culture` (a SYBEFENCultureInfo when
+        /// textsCulture is given) and the edition set before the first text.
+        /// </summary>
+        public static string Read(string culture, string textsCulture, AppProductType edition, string textClass, string getter)
         {
-            return Read(culture, edition, textClass, getter, Path.GetDirectoryName(typeof(PackDomain).Assembly.Location));
-        }
-
-        public static string Read(CultureInfo culture, AppProductType edition, string textClass, string getter, string baseFolder)
-        {
-            AppDomain domain = AppDomain.CreateDomain("pack " + culture.Name, null, new AppDomainSetup { ApplicationBase = baseFolder });
+            AppDomain domain = AppDomain.CreateDomain("pack " + culture, null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(PackDomain).Assembly.Location) });
             try
             {
                 PackDomain probe = (PackDomain)domain.CreateInstanceFromAndUnwrap(typeof(PackDomain).Assembly.Location, typeof(PackDomain).FullName);
-                return probe.ReadHere(culture, edition, textClass, getter);
+                return probe.ReadHere(culture, textsCulture, edition, textClass, getter);
             }
             finally
             {
@@ -32,28 +32,36 @@ namespace Tests
             }
         }
 
-        public string ReadHere(CultureInfo culture, AppProductType edition, string textClass, string getter)
+        public string ReadHere(string culture, string textsCulture, AppProductType edition, string textClass, string getter)
         {
-            Thread.CurrentThread.CurrentUICulture = culture;
+            Thread.CurrentThread.CurrentUICulture = textsCulture == null ? new CultureInfo(culture) : new SYBEFENCultureInfo(culture, textsCulture);
             Localization.ProductType = edition;
-            Type type = typeof(Localization).Assembly.GetType(textClass, true);
+            Type type = typeof(Localization).Assembly.GetType("VELVIVEX.Localization.Foundation.Private." + textClass, true);
             return (string)type.GetProperty(getter, BindingFlags.Public | BindingFlags.Static).GetValue(null, null);
         }
 
         /// <summary>
-        /// Runs an action in a fresh AppDomain based in baseFolder; an exception it throws comes back.
+        /// Calls a static method in a fresh AppDomain based in baseFolder, with the culture set first.
         /// </summary>
-        public static void Run(string baseFolder, CrossAppDomainDelegate action)
+        public static string Call(CultureInfo culture, Func<string> read, string baseFolder)
         {
-            AppDomain domain = AppDomain.CreateDomain("run", null, new AppDomainSetup { ApplicationBase = baseFolder });
+            AppDomain domain = AppDomain.CreateDomain("call " + culture.Name, null, new AppDomainSetup { ApplicationBase = baseFolder });
             try
             {
-                domain.DoCallBack(action);
+                string tests = Path.Combine(baseFolder, Path.GetFileName(typeof(PackDomain).Assembly.Location));
+                PackDomain probe = (PackDomain)domain.CreateInstanceFromAndUnwrap(tests, typeof(PackDomain).FullName);
+                return probe.CallHere(culture, read);
             }
             finally
             {
                 AppDomain.Unload(domain);
             }
+        }
+
+        public string CallHere(CultureInfo culture, Func<string> read)
+        {
+            Thread.CurrentThread.CurrentUICulture = culture;
+            return read();
         }
     }
 }
