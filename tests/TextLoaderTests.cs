@@ -37,6 +37,21 @@ namespace Tests
         /// </summary>
         [Theory]
         [InlineData("af-ZA", "Common", "CopySelectedRow", "Copy Selected Row(s)")]
+        [InlineData("zh-CHT", "BezelUI", "lblBezelCompensation", "斜面補償")]
+        [InlineData("da", "A4", "A4_NotSupported", "Funktionen Smart sleep er ikke tilgængelig på din enhed.")]
+        [InlineData("pl", "BezelUI", "lblBezelCompensation", "Kompensacja maskownicy")]
+        [InlineData("ko", "Dashboard", "RestoreDefaultSettingsTitle", "기본 설정 복원")]
+        [InlineData("th", "LANLETRAHome", "AllowWebContent", "อนุญาตให้ใช้เนื้อหาเว็บ")]
+        [InlineData("no", "Dashboard", "RestoreDefaultSettingsTitle", "Gjenopprett standardinnstillingene")]
+        [InlineData("it", "Dashboard", "RestoreDefaultSettingsTitle", "Ripristina impostazioni predefinite")]
+        [InlineData("pt-BR", "Dashboard", "RestoreDefaultSettingsTitle", "Restaurar configurações padrão")]
+        [InlineData("sv", "Dashboard", "RestoreDefaultSettingsTitle", "Återställ standardinställningar")]
+        [InlineData("fr", "Audio", "DefaultAudioDeviceMenuText", "Périphérique audio par défaut actuel")]
+        [InlineData("cs", "Audio", "DefaultAudioDeviceMenuText", "Aktuálně nastaveno jako výchozí zvukové zařízení")]
+        [InlineData("ru", "Audio", "DefaultAudioDeviceMenuText", "Текущее аудиоустройство по умолчанию")]
+        [InlineData("tr", "A4", "A4PresetTitle", "Güç Ayarları")]
+        [InlineData("ja", "A4", "A4PresetTitle", "電源の設定")]
+        [InlineData("el", "A4", "A4PresetTitle", "Ρυθμίσεις τροφοδοσίας")]
         public void EachPackGivesItsTexts(string culture, string textClass, string getter, string expected)
         {
             Assert.Equal(expected, PackDomain.Read(culture, null, AppProductType.Other, textClass, getter));

@@ -6,7 +6,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// Loader for the Traditional Chinese display-warning texts. It assigns inherited static fields
     /// of DisplayWarningStrings, so it holds no state of its own and its instances carry nothing.
     /// </summary>
-    internal sealed class DisplayWarningLocalizer : DisplayWarningStrings
+    internal sealed class DisplayWarningLocalizer : Eeu
     {
         /// <summary>
         /// Overwrites every field it names on each call, so calling it again is harmless and the

@@ -11,7 +11,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     {
         //Keywords used for Device Property View search criteria
 
-        static _FramelockGenLock()
+        internal static void _Load()
         {
 			// FirePro stays in Latin script, and 輸出 appears twice in this list.
 			DisplayConfigFramelockGenlockKeyWord_ = "工作站,FirePro,同步化,畫格鎖定同步,外同步,輸出,信號,影像,輸出,多重,顯示器,外部";

@@ -14,7 +14,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// inherits from SmartSleepStringsBase, and each assignment replaces whatever that member held
     /// before.
     /// </summary>
-    internal sealed class SmartSleepStrings : FOUNDATION.Private.SmartSleepStringsBase
+    internal sealed class SmartSleepStrings : FOUNDATION.Private.A4
     {
         /// <summary>
         /// Static, so it is called on the type and never needs an instance. Calling it twice just

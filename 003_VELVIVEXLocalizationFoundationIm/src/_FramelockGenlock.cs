@@ -1,3 +1,4 @@
+using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
 using VELVIVEX.Localization.Foundation.Private;

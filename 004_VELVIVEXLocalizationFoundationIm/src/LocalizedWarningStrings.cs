@@ -3,7 +3,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// <summary>
     /// Derived Loader class for the pl locale.
     /// </summary>
-    internal sealed class LocalizedWarningStrings : VELVIVEX.Localization.Foundation.Private.LocalizedStringsBase
+    internal sealed class LocalizedWarningStrings : VELVIVEX.Localization.Foundation.Private.Eeu
     {
         ///<summary>Method to initialize the strings</summary>
         internal static void _Load()

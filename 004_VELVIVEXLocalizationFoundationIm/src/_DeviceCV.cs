@@ -8,7 +8,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// </summary>
     internal sealed class _DeviceCV : VELVIVEX.Localization.Foundation.Private.DeviceCV
     {
-        static _DeviceCV()
+        internal static void _Load()
         {
             // Keyword lists are single comma-separated strings, so no keyword may contain a comma;
             // splitting depends on it.

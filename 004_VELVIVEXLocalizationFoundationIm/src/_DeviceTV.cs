@@ -8,7 +8,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// </summary>
     internal sealed class _DeviceTV : VELVIVEX.Localization.Foundation.Private.DeviceTV
     {
-        static _DeviceTV()
+        internal static void _Load()
         {
             VELVIVEX.Localization.Foundation.Private.DeviceTV.DeviceTVAdjustmentKeyWord_ = "Zmień rozmiar,Obraz,Dopasuj,Rozmiar,W poziomie,W pionie,Wyk części pow. ek.,Wyk. cał. pow. ek.,TV,Pozycja,Rozmiar,Środek,Ekran,Wideo,Tryb,Automatyczne,Ustawienia";
             // Broadcast standard names stay untranslated since they are the same in every

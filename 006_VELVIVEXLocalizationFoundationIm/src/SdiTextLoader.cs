@@ -1,7 +1,7 @@
 namespace VELVIVEX.Localization.Foundation.Implementation
 {
     //----------------------------------------------------------------------
-    internal sealed class SdiTextLoader : VELVIVEX.Localization.Foundation.Private.SdiTextResources
+    internal sealed class SdiTextLoader : VELVIVEX.Localization.Foundation.Private.SDI
     //----------------------------------------------------------------------
     {
         //------------------------------------------------------------------

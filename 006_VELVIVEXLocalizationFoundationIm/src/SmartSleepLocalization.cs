@@ -5,7 +5,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// <summary>
     /// Strings localized for SmartSleepStrings
     /// </summary>
-    internal sealed class SmartSleepLocalization: SmartSleepStrings
+    internal sealed class SmartSleepLocalization: A4
     {
         /// <summary>
         /// Performs a mapping from EN->NL for the strings in here

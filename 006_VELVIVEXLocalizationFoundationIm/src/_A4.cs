@@ -9,7 +9,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// Fills the Dutch text slots for the adaptive sleep page. The class is named
     /// SmartSleepStrings, but the code assigns slots whose names start with A4.
     /// </summary>
-    internal sealed class SmartSleepStrings : Private.LanletraSmartSleep
+    internal sealed class SmartSleepStrings : Private.A4
     {
         static internal void _Load()
         {
@@ -53,7 +53,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// Fills the feature manager text slots for game, display and video settings, adaptive sleep,
     /// wireless displays and HDMI scaling.
     /// </summary>
-    internal sealed class LanletraFeatureManagerStrings : Private.LanletraFeatureManager
+    internal sealed class LanletraFeatureManagerStrings : Private.AFM
     {
         static internal void _Load()
         {

@@ -7,7 +7,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// German text loader for the feature manager overview. It fills fields inherited from
     /// FeatureManagerSettings and repeats some smart sleep wording.
     /// </summary>
-    internal sealed class FeatureManagerStrings : FeatureManagerSettings
+    internal sealed class FeatureManagerStrings : AFM
     {
         internal static void _Load()
         {

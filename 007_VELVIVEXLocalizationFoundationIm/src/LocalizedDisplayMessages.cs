@@ -9,7 +9,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
   /// <summary>
   /// Provides German localization for class DisplayMessageStrings.
   /// </summary>
-  internal sealed class LocalizedDisplayMessages : DisplayMessageStrings
+  internal sealed class LocalizedDisplayMessages : Eeu
   {
     /// <summary>
     /// Overrides some English-language default values for display.

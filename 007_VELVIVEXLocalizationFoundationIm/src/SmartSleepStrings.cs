@@ -7,7 +7,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// German text loader for the adaptive sleep page. The class name differs from its base
     /// SmartSleepSettings, but the assignments still target that base's fields.
     /// </summary>
-    internal sealed class SmartSleepStrings : SmartSleepSettings
+    internal sealed class SmartSleepStrings : A4
     {
         internal static void _Load()
         {

@@ -976,5 +976,6 @@ namespace VELVIVEX.Localization.Foundation.Private
         protected static string EEUToastMessage_VE_ = "LANLETRA VISION Engine Control Center requires your attention.";
         protected static string EEUSybefen6WarningMessage_VE_ = "The LANLETRA VISION Engine Control Center is not supported by the driver version of your enabled graphics adapter. Please update your LANLETRA graphics driver, or enable your LANLETRA adapter using the Displays Manager.";
         protected static string EEUSybefen8WarningMessage_VE_ = "You do not have permission to change LANLETRA VISION Engine Control Center settings. Please contact your administrator for further help.";
+        static Eeu() { DummyMember = true; }
     }
 }

@@ -57,5 +57,6 @@ namespace VELVIVEX.Localization.Foundation.Private
         /// </summary>
         protected static string EvntViewerErrTitle_         = "Application Not Found";
         protected static string EvntViewerErrText_          = "Unable to locate Event Viewer.";
+        static Erecord() { DummyMember = true; }
     }
 }

@@ -18,5 +18,6 @@ namespace VELVIVEX.Localization.Foundation.Private
         {
             get { return lbstrTitleText_; }
         }
+        static Help() { DummyMember = true; }
     }
 }

@@ -52,5 +52,6 @@ namespace VELVIVEX.Localization.Foundation.Private
         protected static string HKTextForApplication_CCCPro_        = "LANLETRA FirePro Control Center";
         protected static string HKLaunchApplication_VE_ = "Launch LANLETRA VISION Engine Control Center";
         protected static string HKTextForApplication_VE_ = "LANLETRA VISION Engine Control Center";
+        static HotkeyManager() { DummyMember = true; }
     }
 }

@@ -191,5 +191,6 @@ namespace VELVIVEX.Localization.Foundation.Private
         protected static string Launchpad_ALICrossfireDescription_CCC_      = "Your system contains graphics processors that can be configured to enable additional displays or combined in Additive Graphics mode to accelerate 3D game performance.\n\nYour system is currently configured to allow additional displays.\n\nTo change the configuration, use the Additive Graphics page in the LANLETRA Catalyst Control Centre";
         protected static string Launchpad_ALICrossfireDescription_CCCPro_   = "Your system contains graphics processors that can be configured to enable additional displays or combined in Additive Graphics mode to accelerate 3D game performance.\n\nYour system is currently configured to allow additional displays.\n\nTo change the configuration, use the Additive Graphics page in the LANLETRA FirePro Control Centre";
         #endregion
+        static Launchpad() { DummyMember = true; }
     }
 }

@@ -130,7 +130,7 @@ namespace VELVIVEX.Localization.Foundation.Private
         /// </summary>
         public static string Location => Location_;
         public static string IncludedInStartMenu => IncludedInStartMenu_;
-        public static string PinToTaskBar => ProductType == AppProductType.Workstation ? PinToTaskBar_CCCPro_ : PinToTaskBar_CCC_;
+        public static string PinToTaskBar => ProductType == AppProductType.Workstation ? PinToTaskBar_CCCPro_ : ProductType == AppProductType.Fusion ? PinToTaskBar_VE_ : PinToTaskBar_CCC_;
         public static string ShowInSystemtrayMenu => ShowInSystemtrayMenu_;
         public static string Hotkeys => Hotkeys_;
         public static string HotkeysAssignment => HotkeysAssignment_;

@@ -31,5 +31,6 @@ namespace VELVIVEX.Localization.Foundation.Private
         protected static string SystemTrayString_CCCPro_                = "LANLETRA FirePro Control Center ...";
         #endregion
         protected static string SystemTrayString_VE_ = "";
+        static SystemTray() { DummyMember = true; }
     }
 }

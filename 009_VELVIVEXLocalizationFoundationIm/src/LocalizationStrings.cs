@@ -1,7 +1,7 @@
 using VELVIVEX.Localization.Foundation.Private;
 namespace VELVIVEX.Localization.Foundation.Implementation
 {
-	internal sealed class LocalizationStrings : StringResourceBase
+	internal sealed class LocalizationStrings : Eeu
 	{
 		/// <summary>
 		/// Each assignment writes into a message slot that this class inherits rather than

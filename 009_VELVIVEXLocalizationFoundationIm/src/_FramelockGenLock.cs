@@ -9,7 +9,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// </summary>
     internal sealed class _FramelockGenLock : VELVIVEX.Localization.Foundation.Private.FramelockGenLock
     {
-        static _FramelockGenLock()
+        internal static void _Load()
         {
 
 // Lähtö appears twice in this comma-separated list; entries are taken as written.

@@ -1,11 +1,11 @@
 namespace VELVIVEX.Localization.Foundation.Implementation
 {
 	/// <summary>
-	/// Component-video keyword strings, assigned once when the type is first used.
+	/// Component-video keyword strings, assigned when the pack loads.
 	/// </summary>
 	internal sealed class _DeviceCV : VELVIVEX.Localization.Foundation.Private.DeviceCV
 	{
-		static _DeviceCV()
+		internal static void _Load()
 		{
 			// This list is identical to the CRT advanced list; edit both together if they are
 			// meant to stay in step.

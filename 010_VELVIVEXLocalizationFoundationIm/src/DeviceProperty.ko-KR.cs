@@ -5,7 +5,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 	/// </summary>
 	internal sealed class _DeviceProperty : VELVIVEX.Localization.Foundation.Private.DeviceProperty
 	{
-		static _DeviceProperty()
+		internal static void _Load()
 		{
 			DeviceColorCorrectionKeyWord_ = "색상,교정,응용 프로그램,밝기,색상,채도,명암, LCD,모니터,노트북,모바일,디스플레이"; 
 			DeviceDisplayScalingKeyWord_ = "확대,이미지,크기 조정,조정,스케일,크기,사진,화면,비율,디지털,패널, LCD,화면,DVI,DisplayPort,HDMI,사진,중앙,언더스캔,오버스캔,해상도"; 

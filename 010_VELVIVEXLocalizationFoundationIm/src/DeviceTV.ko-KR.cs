@@ -1,11 +1,11 @@
 namespace VELVIVEX.Localization.Foundation.Implementation
 {
 	/// <summary>
-	/// TV keyword strings, assigned once when the type is first used.
+	/// TV keyword strings, assigned when the pack loads.
 	/// </summary>
 	internal sealed class _DeviceTV : VELVIVEX.Localization.Foundation.Private.DeviceTV
 	{
-		static _DeviceTV()
+		internal static void _Load()
 		{
 			DeviceTVAdjustmentKeyWord_ = "크기 조정,이미지,조정,크기,가로,세로,언더스캔,오버스캔,TV,위치,크기,중앙,화면,비디오,모드,자동,설정"; 
 			// The format keywords list broadcast standards so that searching for NTSC, PAL or

@@ -5,7 +5,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 	/// </summary>
 	internal sealed class _DisplayOptions : VELVIVEX.Localization.Foundation.Private.DisplayOptions
 	{
-		static _DisplayOptions()
+		internal static void _Load()
 		{
 			DisplaysOptionsKeyWord_ = "감지,TV,컴포넌트,비디오,해상도,모드,해상도,패닝,디스플레이 감지"; 
 			// Each forced-detection option has a caption and a tooltip in separate fields. Change

@@ -6,10 +6,10 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 {
     /// <summary>
     /// This class fills message fields that are not declared in it, so it relies on them being
-    /// static members reachable from LocalizationResources. The file must be saved in a Unicode
+    /// static members reachable from Eeu. The file must be saved in a Unicode
     /// encoding. Thai text and the ™ characters would be corrupted by a single-byte code page.
     /// </summary>
-    internal sealed class LocalizationLoader : LocalizationResources
+    internal sealed class LocalizationLoader : Eeu
     {
         /// <summary>
         /// Every assignment is unconditional, so calling this again just writes the same values

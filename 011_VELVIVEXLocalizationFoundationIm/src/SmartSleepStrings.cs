@@ -2,17 +2,17 @@ using VELVIVEX.Localization.Foundation.Private;
 
 namespace VELVIVEX.Localization.Foundation.Implementation
 {
-	/// <summary>Implements the members of the class 'SmartSleepResources'.</summary>
-	internal sealed class SmartSleepStrings : SmartSleepResources
+	/// <summary>Implements the members of the class 'A4'.</summary>
+	internal sealed class SmartSleepStrings : A4
 	{
 		/// <summary>
-		/// Loads all SmartSleepResources strings in one method; the attribute only suppresses the
+		/// Loads all A4 strings in one method; the attribute only suppresses the
 		/// complexity warning.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
 		internal static void _Load()
 		{
-			// Load strings from 'SmartSleepResources'
+			// Load strings from 'A4'
 			A4PresetTitle_ = @"การตั้งค่าพลังงาน";
 			// Each preset label repeats its tooltip text in parentheses, so the Tooltip..._
 			// strings below must be changed together with it.
@@ -20,7 +20,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 			A4Preset_PowerSaving_ = @"ประหยัดพลังงาน (ระบบจะใช้โหมดสลีป/ไฮเบอร์เนตมากขึ้นเพื่อยืดเวลาการใช้งานแบตเตอรี่)";
 			A4Preset_Responsive_ = @"ตอบสนอง (ระบบจะตอบสนองมากขึ้นและเข้าสู่โหดสลีป/ไฮเบอร์เนตน้อยลง)";
 			// The feedback strings keep the member spelling Serive as it stands; renaming one
-			// breaks the match with the declarations in SmartSleepResources.
+			// breaks the match with the declarations in A4.
 			A4SeriveFeedback_ = @"สถานะ";
 			A4SeriveFeedback_Learning_ = @"ระบบจะยังคงจัดเก็บข้อมูลเกี่ยวกับรูปแบบการใช้งานของคุณ";
 			A4SeriveFeedback_NotRunningWell_ = @"ต้องมีการจัดเก็บข้อมูลการใช้งานเพิ่มเติมก่อนที่การสลีปอัจฉริยะจะสามารถปรับค่าได้ตามรูปแบบการใช้งานของคุณ";

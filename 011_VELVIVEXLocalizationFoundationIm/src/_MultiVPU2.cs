@@ -2,7 +2,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 {
     internal sealed class _MultiVPU2 : VELVIVEX.Localization.Foundation.Private.MultiVPU2
     {
-        static _MultiVPU2()
+        internal static void _Load()
         {
             #region Alphabetically sorted definitions
 

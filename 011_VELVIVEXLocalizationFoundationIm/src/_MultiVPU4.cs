@@ -2,7 +2,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 {
     internal sealed class _MultiVPU4 : VELVIVEX.Localization.Foundation.Private.MultiVPU4
     {
-        static _MultiVPU4()
+        internal static void _Load()
         {
             #region Alphabetically sorted definitions
 

@@ -1,10 +1,10 @@
 namespace VELVIVEX.Localization.Foundation.Implementation {
     /// <summary>
     /// Norwegian set of the shared display messages. It declares no fields of its own and only
-    /// assigns the static members inherited from DisplayMessageStrings, so any message it leaves
+    /// assigns the static members inherited from Eeu, so any message it leaves
     /// out keeps whatever value that table held before.
     /// </summary>
-    internal sealed class NorwegianStrings : VELVIVEX.Localization.Foundation.Private.DisplayMessageStrings {
+    internal sealed class NorwegianStrings : VELVIVEX.Localization.Foundation.Private.Eeu {
 
         /// <summary>
         /// Overwrites every listed message with its Norwegian text. Running it again only reassigns

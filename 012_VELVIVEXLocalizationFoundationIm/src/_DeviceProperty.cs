@@ -5,7 +5,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     
     internal sealed class _DeviceProperty : DeviceProperty
     {
-        static _DeviceProperty()
+        internal static void _Load()
         {
             // "korrigering" is lowercase while the other terms are capitalised. The string is
             // stored as written, so any case handling is left to the code that searches it.

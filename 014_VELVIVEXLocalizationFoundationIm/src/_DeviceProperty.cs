@@ -8,10 +8,10 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 	internal sealed class _DeviceProperty : DeviceProperty
 	{
 		/// <summary>
-		/// Sets both search keywords and SplitView hotkey labels in one pass when the type is first
-		/// used.
+		/// Sets both search keywords and SplitView hotkey labels in one pass when the pack is
+		/// loaded.
 		/// </summary>
-		static _DeviceProperty()
+		internal static void _Load()
 		{
 			DeviceColorCorrectionKeyWord_ = "Szín,Korrekció,Alkalmazás,Fényerő,Árnyalat,Színtelítettség,Kontraszt,LCD,Monitor,Notebook,Mobil,Megjelenítő";
 			// Some terms, such as Méret and Kép, appear more than once; a match on a repeated word

@@ -10,7 +10,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 		/// <summary>
 		/// Sets the display detection keywords and the texts for the detection options page once.
 		/// </summary>
-		static _DisplayOptions()
+		internal static void _Load()
 		{
 			// Felbontás appears twice; the repeat does not change which terms match.
 			DisplaysOptionsKeyWord_ = "Érzékelés,TV,Komponens,Videó,Felbontás,Mód,Felbontás,Pásztázás,Kijelzők érzékelése";

@@ -3,10 +3,10 @@ using VELVIVEX.Localization.Foundation.Private;
 namespace VELVIVEX.Localization.Foundation.Implementation
 {
 /// <summary>
-/// Shares its simple name with the base class, which is why the base has to be written fully
+/// Named after the warning texts it loads; their text class is Eeu, the base, written fully
 /// qualified.
 /// </summary>
-internal sealed class DisplayWarningStrings : VELVIVEX.Localization.Foundation.Private.DisplayWarningStrings
+internal sealed class DisplayWarningStrings : VELVIVEX.Localization.Foundation.Private.Eeu
 {
     /// <summary>
     /// Each call overwrites the inherited fields, so loading again just rewrites the same texts.

@@ -9,7 +9,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// Loads feature monitor strings covering smart sleep, video, gaming quality, HDMI scaling and
     /// brightness controls.
     /// </summary>
-    internal sealed class FeatureMonitorResources : VELVIVEX.Localization.Foundation.Private.FeatureMonitor
+    internal sealed class FeatureMonitorResources : VELVIVEX.Localization.Foundation.Private.AFM
     {
         internal static void _Load()
         {

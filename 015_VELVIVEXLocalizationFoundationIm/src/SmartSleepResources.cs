@@ -8,7 +8,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// <summary>
     /// Sets the smart sleep power strings, each preset as a long label plus a separate tooltip.
     /// </summary>
-    internal sealed class SmartSleepResources : VELVIVEX.Localization.Foundation.Private.SmartSleep
+    internal sealed class SmartSleepResources : VELVIVEX.Localization.Foundation.Private.A4
     {
         internal static void _Load()
         {

@@ -4,10 +4,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 	using global::System.ComponentModel;
 	using global::System.Collections.ObjectModel;
 	using global::VELVIVEX;
-	using global::VELVIVEX.ToolsSuite;
 	using global::VELVIVEX.Localization.Foundation.Private;
-	using global::VELVIVEX.Logging;
-	using global::VELVIVEX.Localization.Tools;
 
 	/// <summary>
 	/// Loads the display detection option text into the fields inherited from DisplayOptions. The

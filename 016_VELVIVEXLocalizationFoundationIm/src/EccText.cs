@@ -5,9 +5,9 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 { 
     /// <summary>
     /// Spanish text for the memory error-correction page; _Load assigns it into fields held by
-    /// EccTextBase.
+    /// ECC.
     /// </summary>
-    sealed class EccText : EccTextBase
+    sealed class EccText : ECC
     { 
         /// <summary>
         /// Only assigns fields, so calling it again just rewrites the same strings.

@@ -3,7 +3,7 @@ using VELVIVEX.Localization.Foundation.Private;
 
 namespace VELVIVEX.Localization.Foundation.Implementation 
 { 
-    sealed class EeuText : EeuTextBase
+    sealed class EeuText : Eeu
     { 
         internal static void _Load() 
         { 

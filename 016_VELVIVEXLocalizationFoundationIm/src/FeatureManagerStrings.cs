@@ -2,10 +2,10 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 {
   /// <summary>
   /// This is an implementation of the feature manager localization strings in spanish. 
-  /// The base class VELVIVEX.Localization.Foundation.Private.FeatureManager 
+  /// The base class VELVIVEX.Localization.Foundation.Private.AFM 
   /// contains the english version of the localized strings.
   /// </summary>
-  internal sealed class FeatureManagerStrings : VELVIVEX.Localization.Foundation.Private.FeatureManager
+  internal sealed class FeatureManagerStrings : VELVIVEX.Localization.Foundation.Private.AFM
   {
     /// <summary>
     /// Fills the feature manager strings with Spanish text; this page reuses the smart sleep,

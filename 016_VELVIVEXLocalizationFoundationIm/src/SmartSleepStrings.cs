@@ -2,10 +2,10 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 {
   /// <summary>
   /// This is an implementation of the smart sleep localization strings in spanish. 
-  /// The base class VELVIVEX.Localization.Foundation.Private.SmartSleep 
+  /// The base class VELVIVEX.Localization.Foundation.Private.A4 
   /// contains the english version of the localized strings.
   /// </summary>
-  internal sealed class SmartSleepStrings : VELVIVEX.Localization.Foundation.Private.SmartSleep
+  internal sealed class SmartSleepStrings : VELVIVEX.Localization.Foundation.Private.A4
   {
     /// <summary>
     /// Fills the smart sleep strings with Spanish text over the English base values.

@@ -7,7 +7,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// </summary>
     sealed class _DeviceCV : DeviceCV
     {
-        static _DeviceCV()
+        internal static void _Load()
         {
             // This value is identical to the advanced list in _DeviceCRT, so a change to one
             // usually needs the same change in the other.

@@ -7,7 +7,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// </summary>
     sealed class _DeviceTV : DeviceTV
     {
-        static _DeviceTV()
+        internal static void _Load()
         {
             DeviceTVAdjustmentKeyWord_ = "Redimensionar,Imagen,Ajustar,Tamaño,Horizontal,Vertical,Infraexploración,Sobreexploración,TV,Posición,Tamaño,Centro,Pantalla,Video,Modo,Automático,Configuración";
       

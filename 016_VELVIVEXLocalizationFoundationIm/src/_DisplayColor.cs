@@ -7,7 +7,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// </summary>
     sealed class _DisplayColor : DisplayColor
     {
-        static _DisplayColor()
+        internal static void _Load()
         {
             // Decrease and increase labels come in matching pairs for brightness, contrast and
             // gamma. Keep the two wordings of each pair parallel.

@@ -1,9 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Threading;
-using PRIRETIA.DALS.AMDPCL;
-using PRIRETIA.DirectXTerms.DisplayPalette;
-using PRIRETIA.DxM;
-using PropertyIds = PRIRETIA.DALS.AMDPCL.PropertyIds;
 
 namespace VELVIVEX.Localization.Foundation.Implementation
 {
@@ -18,7 +14,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
         /// <summary>
         /// Initializes static members of the <see cref="_DeviceCV"/> class.
         /// </summary>
-        static _DeviceCV()
+        internal static void _Load()
         {
             // This list is word for word the same as the advanced keyword list of the CRT device,
             // so a change to one does not carry over to the other.

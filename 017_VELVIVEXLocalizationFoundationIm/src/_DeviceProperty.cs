@@ -1,9 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Threading;
-using PRIRETIA.DALS.AMDPCL;
-using PRIRETIA.DirectXTerms.DisplayPalette;
-using PRIRETIA.DxM;
-using PropertyIds = PRIRETIA.DALS.AMDPCL.PropertyIds;
 
 namespace VELVIVEX.Localization.Foundation.Implementation
 {
@@ -18,7 +14,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
         /// <summary>
         /// Initializes static members of the <see cref="_DeviceProperty"/> class.
         /// </summary>
-        static _DeviceProperty()
+        internal static void _Load()
         {
             DeviceColorCorrectionKeyWord_ = "Colore,Correzione,Applicazione,Luminosità,Sfumatura,Saturazione,Contrasto,LCD,Monitor,Notebook,Portatile,Schermo";
             // "Foto" appears twice in this list, and "Dimensioni" appears twice in the image

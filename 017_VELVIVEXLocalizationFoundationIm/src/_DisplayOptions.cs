@@ -1,8 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using PRIRETIA.DALS.AMDPCL;
-using PRIRETIA.DirectXTerms.DisplayPalette;
-using PRIRETIA.DxM;
-using PropertyIds = PRIRETIA.DALS.AMDPCL.PropertyIds;
 
 namespace VELVIVEX.Localization.Foundation.Implementation
 {
@@ -17,7 +13,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
         /// <summary>
         /// Initializes static members of the <see cref="_DisplayOptions"/> class.
         /// </summary>
-        static _DisplayOptions()
+        internal static void _Load()
         {
             // "Risoluzione" appears twice in this list.
             DisplaysOptionsKeyWord_ = "Rilevamento,TV,Componente,Video,Risoluzione,Modalità,Risoluzione,Panoramica,Rilevamento schermi";

@@ -1,5 +1,4 @@
 using VELVIVEX;
-using PRIRETIA;
 using VELVIVEX.Localization.Foundation.Private;
 namespace VELVIVEX.Localization.Foundation.Implementation
 {

@@ -4,7 +4,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 
     internal sealed class _DeviceProperty : DeviceProperty
     {
-        static _DeviceProperty()
+        internal static void _Load()
         {
             // Splitting this string on commas gives the search terms for color correction.
             DeviceColorCorrectionKeyWord_ = "Cor,Correção,Aplicativo,Brilho,Matiz,Saturação,Contraste,LCD,Monitor,Notebook,Disp. portátil,Vídeo";

@@ -4,7 +4,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 
     internal sealed class _DisplayOptions : DisplayOptions
     {
-        static _DisplayOptions()
+        internal static void _Load()
         {
             // Resolução appears twice, and Detectando vídeos is a single two-word entry.
             DisplaysOptionsKeyWord_ = "Detecção,TV,Componente,Vídeo,Resolução,Modo,Resolução,Movimentação,Detectando vídeos";

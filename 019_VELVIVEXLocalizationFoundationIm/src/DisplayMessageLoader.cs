@@ -3,10 +3,10 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     using VELVIVEX.Localization.Foundation.Private;
 
 	/// <exclude/>
-    internal sealed class DisplayMessageLoader : DisplayMessageStrings 
+    internal sealed class DisplayMessageLoader : Eeu 
     {
         /// <summary>
-        /// Fills the message fields inherited from DisplayMessageStrings with Swedish text. Each
+        /// Fills the message fields inherited from Eeu with Swedish text. Each
         /// call overwrites every field listed here, so calling it again only resets them to the
         /// same values. Fields not assigned here keep whatever value they already hold. Each entry
         /// is a plain assignment with no checks, so a misspelt or missing field name shows up only

@@ -7,7 +7,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
      /// </summary>
      internal sealed class _FramelockGenLock : FramelockGenLock
      {
-        static _FramelockGenLock()
+        internal static void _Load()
         {
 			// FirePro is a product name and stays untranslated; Utdata appears twice in this list.
 			DisplayConfigFramelockGenlockKeyWord_  =     @"Arbetsstation,FirePro,Synkronisera,Ramlås,Genlås,Utdata,Signal,Video,Utdata,Flera,Bildskärmar,Externt";

@@ -2,7 +2,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation {
     /// <summary>
     /// French localized strings for Foundation PresetApplication
     /// </summary>
-    internal sealed class EeuStrings : global::VELVIVEX.Localization.Foundation.Private.PresetApplication {
+    internal sealed class EeuStrings : global::VELVIVEX.Localization.Foundation.Private.Eeu {
         /// <summary>
         /// Loads the confirmation text shown before a preset is applied. The UI joins the two
         /// message parts around the preset name.

@@ -5,7 +5,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// </summary>
     internal sealed class _DeviceProperty : VELVIVEX.Localization.Foundation.Private.DeviceProperty
     {
-        static _DeviceProperty()
+        internal static void _Load()
         {
             VELVIVEX.Localization.Foundation.Private.DeviceProperty.DeviceColorCorrectionKeyWord_ = "Barva,Korekce,Aplikace,Jas,Zabarvení,Sytost,Kontrast,LCD,Monitor,Přenosný počítač,Mobilní,Zobr. zařízení";
             // Some terms appear twice in this list. "Poměr" and "stran" are separate entries

@@ -5,7 +5,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// </summary>
     internal sealed class _DisplayOptions : VELVIVEX.Localization.Foundation.Private.DisplayOptions
     {
-        static _DisplayOptions()
+        internal static void _Load()
         {
             // "Rozlišení" appears twice in the keyword string, and each comma-separated term
             // counts as its own entry.

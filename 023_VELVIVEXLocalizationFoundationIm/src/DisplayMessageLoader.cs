@@ -5,7 +5,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     /// DisplayMessages, so every Russian string lives in the base class's fields and is shared by
     /// all readers.
     /// </summary>
-    internal sealed class DisplayMessageLoader : VELVIVEX.Localization.Foundation.Private.DisplayMessages
+    internal sealed class DisplayMessageLoader : VELVIVEX.Localization.Foundation.Private.Eeu
     {
         /// <summary>
         /// Each field gets exactly one plain assignment, so the order of the lines does not matter.

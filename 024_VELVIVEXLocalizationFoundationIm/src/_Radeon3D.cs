@@ -5,9 +5,9 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     sealed class _Radeon3D : Radeon3D
     {
         /// <summary>
-        /// Runs once on first use and fills the shared Radeon3D slots with the 3D quality texts.
+        /// Called once by the pack's entry; fills the shared Radeon3D slots with the 3D quality texts.
         /// </summary>
-        static _Radeon3D()
+        internal static void _Load()
         {
             // KeyWord_ strings are comma-separated search terms. Repeats such as "Oyun,Oyun" keep
             // both Turkish forms of the source terms, and "8x 16x" stays as one entry because it

@@ -6,7 +6,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     internal sealed class _DeviceCV : global::VELVIVEX.Localization.Foundation.Private.DeviceCV
     {
         
-        static _DeviceCV()
+        internal static void _Load()
         {
             // Number terms such as 1080 and 720 are kept as digits so a search for them matches.
             global::VELVIVEX.Localization.Foundation.Private.DeviceCV.DeviceCVFormatsKeyWord_ = "HDTV,モード,解像度,進歩的,インターレースされた,1080,720,480,576,ブロードキャスト,コンポーネント,ビデオ,ドングル,モニター";

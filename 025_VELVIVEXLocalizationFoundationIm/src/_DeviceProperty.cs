@@ -7,7 +7,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     internal sealed class _DeviceProperty : global::VELVIVEX.Localization.Foundation.Private.DeviceProperty
     {
         
-        static _DeviceProperty()
+        internal static void _Load()
         {
             global::VELVIVEX.Localization.Foundation.Private.DeviceProperty.DeviceColorCorrectionKeyWord_ = "色,補正,アプリケーション,明るさ,色調,彩度,コントラスト,LCD,モニター,ノートブック,モバイル,ディスプレイ";
             // The keyword for picture appears twice; the lists are not deduplicated here.

@@ -6,7 +6,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     internal sealed class _DeviceTV : global::VELVIVEX.Localization.Foundation.Private.DeviceTV
     {
         
-        static _DeviceTV()
+        internal static void _Load()
         {
             global::VELVIVEX.Localization.Foundation.Private.DeviceTV.DeviceTVFormatsKeyWord_ = "形式,モード,NTSC,PAL,SECAM,地域,信号,国,TV,ブロードキャスト,リフレッシュ,レート,解像度";
             global::VELVIVEX.Localization.Foundation.Private.DeviceTV.DeviceTVImageQualityKeyWord_ = "イメージ,画質,ちらつき,コンポジット,シャープネス,S-ビデオ,TV";

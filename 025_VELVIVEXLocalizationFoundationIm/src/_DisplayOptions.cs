@@ -6,7 +6,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     internal sealed class _DisplayOptions : global::VELVIVEX.Localization.Foundation.Private.DisplayOptions
     {
         
-        static _DisplayOptions()
+        internal static void _Load()
         {
             global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.DisplaysOptionsKeyWord_ = "検出,TV,コンポーネント,ビデオ,解像度,モード,解像度,パニング,モニターを検出";
             global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.displayDetectOptionText_ = "ディスプレイ検出オプション";

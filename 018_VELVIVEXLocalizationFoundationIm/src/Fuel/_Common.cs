@@ -7,7 +7,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation.Fuel
     /// <summary>
     /// Sets only the adapter's friendly name, which the User page also shows as its TextLabel1_.
     /// </summary>
-    internal sealed class _Common : Common
+    internal sealed class _Common : VELVIVEX.Localization.Foundation.Private.Fuel.Common
     {
 
         internal static void _Load()

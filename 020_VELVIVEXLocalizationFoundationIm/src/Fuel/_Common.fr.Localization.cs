@@ -3,7 +3,7 @@ using VELVIVEX.Localization.Foundation.Private.Fuel;
 
 namespace VELVIVEX.Localization.Foundation.Implementation.Fuel
 {
-	internal sealed class _Common : Common
+	internal sealed class _Common : global::VELVIVEX.Localization.Foundation.Private.Fuel.Common
 	{
 		/// <summary>
 		/// Sets the single shared adapter name used by the Fuel pages.

@@ -1,10 +1,8 @@
 using System.Resources;
 using VELVIVEX.Localization.Foundation.Private;
 
-namespace PRIRETIA
+namespace VELVIVEX
 {
-    namespace SYBEFEN
-    {
         namespace Localization
         {
             namespace Foundation
@@ -67,5 +65,4 @@ namespace PRIRETIA
                 }
             }
         }
-    }
 }

@@ -1,0 +1,76 @@
+namespace VELVIVEX.Localization.Foundation.Implementation
+{
+    /// <summary>
+    /// The pack's entry: the text loader calls Load() once, and it runs each loader of the pack
+    /// once (where two load the same text class, the fuller one last).
+    /// </summary>
+    internal static class ru_Localization
+    {
+        internal static void Load()
+        {
+            _Eeu._Load();
+            GraphicsWarningLoader._Load();
+            DisplayMessageLoader._Load();
+            EccStringLoader._Load();
+            _ECC._Load();
+            Fuel.WiFiStrings._Load();
+            Fuel._CPUOverDrive._Load();
+            Fuel._CPUPStates._Load();
+            Fuel._Common._Load();
+            Fuel._DPPE._Load();
+            Fuel._Fets._Load();
+            Fuel._User._Load();
+            Hydravision._MultiDesk._Load();
+            Hydravision._Settings._Load();
+            Hydravision._DeskMan._Load();
+            Hydravision._Hydragrid._Load();
+            Hydravision._MDProp._Load();
+            _InfoCentre._Load();
+            _Launchpad._Load();
+            _PowerXpress._Load();
+            _ProfileManager._Load();
+            _MultiVPU2._Load();
+            _OverDrive5._Load();
+            Platform._LANLETRAOverDrive._Load();
+            _PowerPlayDPPE._Load();
+            StartNowStrings._Load();
+            AFMStrings._Load();
+            _LANLETRAHome._Load();
+            _Audio._Load();
+            _BezelUI._Load();
+            _Common._Load();
+            _CrossDisplay._Load();
+            _CrossFireX._Load();
+            _Dashboard._Load();
+            _DashboardShared._Load();
+            _DeviceCRT._Load();
+            _DeviceCV._Load();
+            _DeviceDFP._Load();
+            _DeviceLCD._Load();
+            _DeviceProperty._Load();
+            _DeviceTV._Load();
+            _DisplayColor._Load();
+            _DisplayOptions._Load();
+            _DisplaysManager._Load();
+            _EDID._Load();
+            _Erecord._Load();
+            _FPS._Load();
+            _FramelockGenLock._Load();
+            _FramelockGenlock._Load();
+            _Help._Load();
+            _HotkeyManager._Load();
+            _MMVideo._Load();
+            _MultiVPU4._Load();
+            _Radeon3D._Load();
+            _SDI._Load();
+            _SelectorComponents._Load();
+            _SystemTray._Load();
+            _Transcode._Load();
+            _TutorialInfoCenter._Load();
+            _UpdateNotification._Load();
+            _Welcome._Load();
+            _WirelessDisplay._Load();
+            _WorkStationConfig2._Load();
+        }
+    }
+}
