@@ -37,6 +37,12 @@ namespace Tests
         /// </summary>
         [Theory]
         [InlineData("af-ZA", "Common", "CopySelectedRow", "Copy Selected Row(s)")]
+        [InlineData("nl", "Dashboard", "NoSearchResultsText", "Geen resultaten gevonden")]
+        [InlineData("de", "Erecord", "EvntViewerErrTitle", "Anwendung nicht gefunden")]
+        [InlineData("fi", "Dashboard", "NoSearchResultsText", "Tuloksia ei löytynyt")]
+        [InlineData("hu", "Help", "lbstrTitleText", "Súgó előkészítése")]
+        [InlineData("zh-CHS", "Help", "lbstrTitleText", "正在准备帮助")]
+        [InlineData("es", "Help", "lbstrTitleText", "Preparando la Ayuda")]
         [InlineData("zh-CHT", "BezelUI", "lblBezelCompensation", "斜面補償")]
         [InlineData("da", "A4", "A4_NotSupported", "Funktionen Smart sleep er ikke tilgængelig på din enhed.")]
         [InlineData("pl", "BezelUI", "lblBezelCompensation", "Kompensacja maskownicy")]

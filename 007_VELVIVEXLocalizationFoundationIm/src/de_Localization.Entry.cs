@@ -47,6 +47,8 @@ namespace VELVIVEX.Localization.Foundation.Implementation
             _DisplayColor._Load();
             _DisplaysManager._Load();
             _EDID._Load();
+            _Erecord._Load();
+            _FPS._Load();
             _FramelockGenLock._Load();
             _FramelockGenlock._Load();
             _Help._Load();
