@@ -28,6 +28,11 @@ namespace Example
             Console.WriteLine("Eeu.EEU_1_Warning: " + Eeu.EEU_1_Warning);
             Console.WriteLine("MMVideo.lblstrHKDB: " + MMVideo.lblstrHKDB);
             Console.WriteLine("DashboardShared.lblHotkey_Rotate90: " + DashboardShared.lblHotkey_Rotate90);
+            if (Environment.OSVersion.Platform == PlatformID.Unix && string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+            {
+                Console.WriteLine("(A control needs an X display: run under xvfb-run to localize one.)");
+                return 0;
+            }
             Controls.Common control = new Controls.Common();
             VELVIVEX.LOCALIZATION.Foundation.Private.Localization.Localize(control);
             Console.WriteLine("Label CopySelectedRow of a localized control: " + control.CopySelectedRow.Text);

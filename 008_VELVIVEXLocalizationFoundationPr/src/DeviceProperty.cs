@@ -162,8 +162,7 @@ namespace VELVIVEX.Localization.Foundation.Private
     /// return an unfilled field. If one of these assignments throws, the type becomes unusable and
     /// every later access raises TypeInitializationException.
     /// </summary>
-    public static string LCDOD_MoveMsg => LCDOD_MoveMsg_CCCPro_;
-    public static string LCDOD_MoveMsg_CCCVE => LCDOD_MoveMsg_CCCVE_;
+    public static string LCDOD_MoveMsg => ProductType == AppProductType.Workstation ? LCDOD_MoveMsg_CCCPro_ : LCDOD_MoveMsg_CCCVE_;
     protected static string LCDOD_MoveMsg_CCCPro_ = @"The LANLETRA FirePro Control Center will now be moved to the selected display.";
     protected static string LCDOD_MoveMsg_CCCVE_ = @"The LANLETRA Catalyst Control Center will now be moved to the selected display.";
     static DeviceProperty() {
