@@ -1,8 +1,6 @@
 using System;
-using System.Globalization;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using VELVIVEX.LOG.Foundation;
 
 namespace VELVIVEX.Localization.Foundation.Private
@@ -53,46 +51,14 @@ namespace VELVIVEX.Localization.Foundation.Private
 
         private static void LoadLanguagePack()
         {
-            string folder = Path.GetDirectoryName(typeof(Localization).Assembly.Location);
-            foreach (string name in PackFolders())
+            string file = Services.LocateAssembly(PackFileName, true);
+            if (file == null)
             {
-                string file = Path.Combine(Path.Combine(folder, name), PackFileName);
-                if (!File.Exists(file))
-                {
-                    continue;
-                }
-                Type entry = Assembly.LoadFrom(file).GetType(PackNamespace + name.Replace('-', '_') + "_Localization", true);
-                entry.GetMethod("Load", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, null);
                 return;
             }
-        }
-
-        /// <summary>
-        /// The folders to look in, in order: the text culture's, its parent cultures', then "default".
-        /// </summary>
-        private static string[] PackFolders()
-        {
-            System.Collections.Generic.List<string> folders = new System.Collections.Generic.List<string>();
-            CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
-            VELVIVEX.LOCALIZATION.Foundation.Private.SYBEFENCultureInfo sybefen = culture as VELVIVEX.LOCALIZATION.Foundation.Private.SYBEFENCultureInfo;
-            if (sybefen != null && !string.IsNullOrEmpty(sybefen.TextsCultureName))
-            {
-                try
-                {
-                    culture = CultureInfo.GetCultureInfo(sybefen.TextsCultureName);
-                }
-                catch (ArgumentException)
-                {
-                    folders.Add(sybefen.TextsCultureName);
-                    culture = CultureInfo.InvariantCulture;
-                }
-            }
-            for (CultureInfo c = culture; !string.IsNullOrEmpty(c.Name); c = c.Parent)
-            {
-                folders.Add(c.Name);
-            }
-            folders.Add("default");
-            return folders.ToArray();
+            string folder = Path.GetFileName(Path.GetDirectoryName(file));
+            Type entry = Assembly.LoadFrom(file).GetType(PackNamespace + folder.Replace('-', '_') + "_Localization", true);
+            entry.GetMethod("Load", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, null);
         }
     }
 }

@@ -85,7 +85,11 @@ namespace VELVIVEX.LOG.Foundation
             }
         }
 
-        private static string LocateAssembly(string fileName, bool localized)
+        /// <summary>
+        /// The path of fileName in the program folder (localized: in the text culture's folder, its
+        /// parent cultures' folders, else "default"), or null when there is none.
+        /// </summary>
+        public static string LocateAssembly(string fileName, bool localized)
         {
             string folder = Path.GetDirectoryName(typeof(Services).Assembly.Location);
             if (!localized)
