@@ -20,16 +20,8 @@ namespace Tests
         /// </summary>
         public static string Read(string culture, string textsCulture, AppProductType edition, string textClass, string getter)
         {
-            AppDomain domain = AppDomain.CreateDomain("pack " + culture, null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(typeof(PackDomain).Assembly.Location) });
-            try
-            {
-                PackDomain probe = (PackDomain)domain.CreateInstanceFromAndUnwrap(typeof(PackDomain).Assembly.Location, typeof(PackDomain).FullName);
-                return probe.ReadHere(culture, textsCulture, edition, textClass, getter);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            return InDomain(Path.GetDirectoryName(typeof(PackDomain).Assembly.Location),
+                probe => probe.ReadHere(culture, textsCulture, edition, textClass, getter));
         }
 
         public string ReadHere(string culture, string textsCulture, AppProductType edition, string textClass, string getter)
@@ -45,12 +37,20 @@ namespace Tests
         /// </summary>
         public static string Call(CultureInfo culture, Func<string> read, string baseFolder)
         {
-            AppDomain domain = AppDomain.CreateDomain("call " + culture.Name, null, new AppDomainSetup { ApplicationBase = baseFolder });
+            return InDomain(baseFolder, probe => probe.CallHere(culture, read));
+        }
+
+        /// <summary>
+        /// A PackDomain in a fresh AppDomain based in baseFolder (loaded from the tests' copy there),
+        /// used once and unloaded.
+        /// </summary>
+        private static string InDomain(string baseFolder, Func<PackDomain, string> use)
+        {
+            AppDomain domain = AppDomain.CreateDomain("pack", null, new AppDomainSetup { ApplicationBase = baseFolder });
             try
             {
                 string tests = Path.Combine(baseFolder, Path.GetFileName(typeof(PackDomain).Assembly.Location));
-                PackDomain probe = (PackDomain)domain.CreateInstanceFromAndUnwrap(tests, typeof(PackDomain).FullName);
-                return probe.CallHere(culture, read);
+                return use((PackDomain)domain.CreateInstanceFromAndUnwrap(tests, typeof(PackDomain).FullName));
             }
             finally
             {
