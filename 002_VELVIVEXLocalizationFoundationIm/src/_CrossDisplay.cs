@@ -257,12 +257,4 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 			UpdateNotificationKeyWord_ = "Software, Version, Update, Upgrade";
         }
     }
-    internal sealed class _FramelockGenLock : FramelockGenLock
-    {
-        internal static void _Load()
-        {
-			// The trailing comma yields an empty last entry if this list is split on commas.
-			DisplayConfigFramelockGenlockKeyWord_ = "Workstation, FirePro, Synchronize, Framelock, Genlock, Output, Signal, Video, Output, Multiple, Displays, External,";
-        }
-    }
 }

@@ -40,28 +40,6 @@ namespace VELVIVEX.Localization.Foundation.Implementation
         }
     }
 
-    internal sealed class _DeviceProperty : global::VELVIVEX.Localization.Foundation.Private.DeviceProperty
-    {
-        /// <summary>
-        /// The keyword lists here repeat some entries, such as "Böl,Böl" and "Resim" twice, so a
-        /// consumer that splits these lists can get the same keyword more than once.
-        /// </summary>
-        static _DeviceProperty()
-        {
-            global::VELVIVEX.Localization.Foundation.Private.DeviceProperty.DeviceColorCorrectionKeyWord_ = "Renk,Düzeltme,Uygulama,Parlaklık,Ton,Doygunluk,Kontrast,LCD,Monitör,Dizüstü,Mobil,Görüntüle";
-            global::VELVIVEX.Localization.Foundation.Private.DeviceProperty.DeviceDisplayScalingKeyWord_ = "Ölçekleme,Görüntü,Ynden boyutlandır,Ayarla,Ölçek,Boyut,Resim,Görünüm,Oran,Dijital,Panel,LCD,Ekran,DVI,DisplayPort,HDMI,Resim,Ortala,Eksik tarama,Aşırı tarama,Çözünürlük";
-            global::VELVIVEX.Localization.Foundation.Private.DeviceProperty.DeviceImageScalingKeyWord_ = "Ölçekleme,Görüntü,Boyut,Ölçek,Ynden boyutlandır,Resim,Alan,Görünüm,Oran,Panel,Boyut,Ortalanmış,Zamanlama,Ortala,Ful,GPU";
-            global::VELVIVEX.Localization.Foundation.Private.DeviceProperty.DeviceOverdriveKeyWord_ = "LCD,Görüntüle,Overdrive,Monitör,Dizüstü,Mobil,Kalibrasyon,Önizleme";
-            global::VELVIVEX.Localization.Foundation.Private.DeviceProperty.DeviceSplitDisplayKeyWord_ = "SplitView,Böl,Böl,Görüntüle,Masaüstü,LCD,Monitör,Dizüstü,Mobil,Çoklu";
-            // The three SplitView hotkey names keep "SplitView" untranslated and add the Turkish
-            // suffix after an apostrophe, as in "SplitView'u", so the feature name stays
-            // searchable.
-            global::VELVIVEX.Localization.Foundation.Private.DeviceProperty.lblDisableSplitViewHotkey_ = "SplitView'un etkinliğini kaldır";
-            global::VELVIVEX.Localization.Foundation.Private.DeviceProperty.lblEnableSplitViewHotkey_ = "SplitView'u etkinleştir";
-            global::VELVIVEX.Localization.Foundation.Private.DeviceProperty.lblToggleSplitDisplayHotkey_ = "SplitView'a geç";
-        }
-    }
-
     internal sealed class _DeviceTV : global::VELVIVEX.Localization.Foundation.Private.DeviceTV
     {
         /// <summary>
@@ -94,32 +72,6 @@ namespace VELVIVEX.Localization.Foundation.Implementation
             global::VELVIVEX.Localization.Foundation.Private.DisplayColor.lblStrHKActionInc3DGamma_ = "3D Gamma’yı artır";
             global::VELVIVEX.Localization.Foundation.Private.DisplayColor.lblStrHKActionReactivatePRIRETIAControls_ = "LANLETRA renk kontrollerini yeniden etkinleştir";
             global::VELVIVEX.Localization.Foundation.Private.DisplayColor.lblStrHKActionRestore3DDefaults_ = "3D Renk Varsayılanlarını geri yükle";
-        }
-    }
-
-    internal sealed class _DisplayOptions : global::VELVIVEX.Localization.Foundation.Private.DisplayOptions
-    {
-        /// <summary>
-        /// The ToolTip_ fields pair with the Text_ field of the same control prefix (cb, rb), so a
-        /// label and its tooltip are set together here.
-        /// </summary>
-        static _DisplayOptions()
-        {
-            global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.DisplaysOptionsKeyWord_ = "Algılama,TV,Bileşen,Video,Çözünürlük,Kip,Çözünürlük,Gezdirme,Ekranları Algılama";
-            global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.cbForceCVText_ = "Komponent Video algılamasını zorla";
-            global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.cbForceCVToolTip_ = "Normalde grafik kartınız tarafından algılanmayan komponent video aygıtlarının algılanmasını zorlar.";
-            global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.cbForceTVText_ = "TV algılamayı zorlama";
-            global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.cbForceTVToolTip_ = "Grafik kartınız tarafından normalde algılanmayan standart dışı girişler kullanan TV setlerinin algılanmasını zorlar.";
-            global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.displayDetectOptionText_ = "Ekran Algılama Seçeneği";
-            global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.gbForceDetectionText_ = "Aygıtım algılanmazsa...";
-            // "Catalyst Control Center" is left as the product name inside the Turkish sentence.
-            global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.rbAutoDetectText_ = "Catalyst Control Center ne zaman açıksa algıla.";
-            global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.rbAutoDetectToolTip_ = "Seçildiğinde Catalyst Control Center her açıldığında ekran algılama meydana gelir.";
-            // The button name quoted in this text, "Ekranları Algıla", has to match the label the
-            // user sees on the detect button for the instruction to make sense.
-            global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.rbManualDetectText_ = "Yalnız manüel algılamayı kullan (Ekranları Algıla düğmesine tıklamalıyım)";
-            global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.rbManualDetectToolTip_ = "Seçildiğinde bağlanan ekranları algılamak için Masaüstleri Oluşturma ve Düzenleme kısmında Ekranları Algıla düğmesine basmanız gerekir.";
-            global::VELVIVEX.Localization.Foundation.Private.DisplayOptions.tbDisplayDetectionText_ = "Görüntü aygıtlarının Catalyst Control Center tarafından nasıl algılanacağını seçin:";
         }
     }
 

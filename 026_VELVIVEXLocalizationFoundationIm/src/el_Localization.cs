@@ -169,25 +169,6 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 		}
 	}
 	/// <summary>
-	/// Loads the Greek texts for the serial digital interface page into the shared SDI fields.
-	/// Unlike the other loaders here, the class name has no leading underscore, but it is loaded
-	/// the same way.
-	/// </summary>
-	internal sealed class SdiStrings : VELVIVEX.Localization.Foundation.Private.SDI
-	{
-		internal static void _Load()
-		{
-			VELVIVEX.Localization.Foundation.Private.SDI.EnableTooltipText_ = "Ενεργοποιήστε, απενεργοποιήστε ή διαμορφώστε την υποστήριξη SDI για αυτόν τον επεξεργαστή γραφικών.";
-			// This warning tells the user the page may be out of date until the machine restarts.
-			// The text makes no claim that the page refreshes itself.
-			VELVIVEX.Localization.Foundation.Private.SDI.RestartWarningText_ = "Η σελίδα αυτή ενδέχεται να μην εμφανίζει πλέον τις πιο πρόσφατες ρυθμίσεις SDI. Για να δείτε τις πιο πρόσφατες ρυθμίσεις, πρέπει να επανεκκινήσετε τον υπολογιστή σας.";
-			VELVIVEX.Localization.Foundation.Private.SDI.SDIInstructionText_ = "Χρησιμοποιήστε τις παρακάτω ρυθμίσεις για ενεργοποίηση/απενεργοποίηση της υποστήριξης SDI και επιλογή της χωρητ. μνήμης που θα χρησιμοποιείται για τις μεταφορές δεδομένων μέσω SDI.";
-			// This is a comma-separated search keyword list for the SDI page and follows the same
-			// splitting rule as the 3D keyword lists.
-			VELVIVEX.Localization.Foundation.Private.SDI.SDIKeyWord_ = "SDI,Σειριακή,Ψηφιακή,Διασύνδεση,Εύρος,Σταθμός εργασίας";
-		}
-	}
-	/// <summary>
 	/// Loads the Greek labels for the GPU, display and desktop pickers into the shared
 	/// SelectorComponents fields.
 	/// </summary>
@@ -208,19 +189,6 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 			VELVIVEX.Localization.Foundation.Private.SelectorComponents.SelectReadOnlyDesktop_ = "Τρέχουσα επιφάνεια εργασίας:";
 			VELVIVEX.Localization.Foundation.Private.SelectorComponents.SelectReadOnlyDisplay_ = "Τρέχουσα οθόνη:";
 			VELVIVEX.Localization.Foundation.Private.SelectorComponents.SelectReadOnlyGPU_ = "Τρέχων επεξεργαστής γραφικών:";
-		}
-	}
-	/// <summary>
-	/// Loads the tray menu entries into the shared SystemTray fields. These product names are left
-	/// untranslated, and each ends with an ellipsis as menu text.
-	/// </summary>
-	internal sealed class _SystemTray : VELVIVEX.Localization.Foundation.Private.SystemTray
-	{
-		internal static void _Load()
-		{
-			VELVIVEX.Localization.Foundation.Private.SystemTray.SystemTrayString_CCCPro_ = "Catalyst Pro Control Center ...";
-			VELVIVEX.Localization.Foundation.Private.SystemTray.SystemTrayString_CCC_ = "Catalyst Control Center ...";
-			VELVIVEX.Localization.Foundation.Private.SystemTray.SystemTrayString_VE_ = "LANLETRA VISION Engine Control Center ...";
 		}
 	}
 	/// <summary>
