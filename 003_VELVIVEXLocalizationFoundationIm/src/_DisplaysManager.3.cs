@@ -32,7 +32,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
             VELVIVEX.Localization.Foundation.Private.DisplaysManager.DisableDesktopResultText_ = "Deaktivering af skrivebord er udført.";
             VELVIVEX.Localization.Foundation.Private.DisplaysManager.DisableDesktopRevertedText_ = "Dine tidligere skærmindstillinger er blevet gendannet.";
             VELVIVEX.Localization.Foundation.Private.DisplaysManager.DisableDesktopSelectDesktop_ = "Vælg et skrivebord, der skal deaktiveres:";
-            VELVIVEX.Localization.Foundation.Private.DisplaysManager.DisableDisplayActivityText_ = "Vælg en skærm, der skal vises:";
+            VELVIVEX.Localization.Foundation.Private.DisplaysManager.DisableDisplayActivityText_ = "Vælg en skærm, der skal deaktiveres:";
             // This text carries a double space after the first sentence and a trailing space; the
             // surrounding screen shows it exactly as written.
             VELVIVEX.Localization.Foundation.Private.DisplaysManager.DisableDisplayErrorText_ = "Din skærmkonfiguration er ændret.  Du kan ikke længere deaktivere denne skærm. ";

@@ -106,7 +106,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 			DisplaysManager.DisableDesktopResultText_ = "Deaktivering af skrivebord er udført.";
 			DisplaysManager.DisableDesktopRevertedText_ = "Dine tidligere skærmindstillinger er blevet gendannet.";
 			DisplaysManager.DisableDesktopSelectDesktop_ = "Vælg et skrivebord, der skal deaktiveres:";
-			DisplaysManager.DisableDisplayActivityText_ = "Vælg en skærm, der skal vises:";
+			DisplaysManager.DisableDisplayActivityText_ = "Vælg en skærm, der skal deaktiveres:";
 			DisplaysManager.DisableDisplayErrorText_ = "Din skærmkonfiguration er ændret.  Du kan ikke længere deaktivere denne skærm. ";
 			DisplaysManager.DisableDisplayResultText_ = "Deaktivering af skærmen er udført.";
 			DisplaysManager.DisableDisplayRevertedText_ = "Dine tidligere skærmindstillinger er blevet gendannet.";
