@@ -42,7 +42,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
             ToolTipDisableCF_ = "Dette deaktiverer LANLETRA CrossFire for DirectX 9/10/11- og OpenGL-programmer. LANLETRA CrossFire understøttelse for DirectX 12 er styret af programmet. Disse indstillinger tillader at DirectX12-programmer udnytter flere GPU'er i ikke-linket-tilstand.";
             // The text starts with an escaped quote that has no closing partner, so the label
             // shows a leading quotation mark.
-            ToolTipEnableCF_ = "\"Dette deaktiverer LANLETRA CrossFire for DirectX 9/10/11- og OpenGL-programmer for forbedret ydelse. LANLETRA CrossFire understøttelse for DirectX 12 er styret af programmet. Disse indstillinger tillader at DirectX 12-programmer udnytter flere GPU'er i linket-tilstand.";
+            ToolTipEnableCF_ = "\"Dette aktiverer LANLETRA CrossFire for DirectX 9/10/11- og OpenGL-programmer for forbedret ydelse. LANLETRA CrossFire understøttelse for DirectX 12 er styret af programmet. Disse indstillinger tillader at DirectX 12-programmer udnytter flere GPU'er i linket-tilstand.";
             // The \" escapes produce literal quotation marks around the button names.
             UnApplied_ = "Dine indstillinger er ikke blevet anvendt. Hvis du vil aktivere dine andre CrossFire™-adaptersider, skal du klikke på knapperne \"Annullér\" eller \"Anvend\", for at opdatere og gemme dine indstillinger.";
             Warning_3DACTIVE_ = "Inden LANLETRA CrossFire kan aktiveres eller deaktiveres, skal du lukke programmer og videooptagelser/-afspilninger (f. eks. fra en DVD), der kører i øjeblikket.";
