@@ -35,7 +35,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
 			MultiVPU4.ToolTipEnableCF_ = "Wybierz tą opcję, aby zwiększyć wydajność grafiki na ekranach podłączonych do głównego procesora GPU.";
 			// The curly Polish quotes around the button names are part of the text. They should
 			// match the real button captions.
-			MultiVPU4.UnApplied_ = "Ustawienia zostały zastosowane. Jeśli chcesz włączyć strony innych kart graficznych CrossFireX™, kliknij przycisk „Odrzuć” lub „Zastosuj”, aby odświeżyć i zapisać ustawienia.";
+			MultiVPU4.UnApplied_ = "Ustawienia nie zostały zastosowane. Jeśli chcesz włączyć strony innych kart graficznych CrossFireX™, kliknij przycisk „Odrzuć” lub „Zastosuj”, aby odświeżyć i zapisać ustawienia.";
 			MultiVPU4.Warning_3DACTIVE_ = "Przed włączeniem lub wyłączeniem funkcji LANLETRA CrossFireX należy zamknąć wszystkie uruchomione aplikacje oraz odtwarzacze i programy przechwytujące wideo (np. odtwarzacze DVD).";
 			MultiVPU4.Warning_DOWNGRADEMEM_ = "Wymagane jest ponowne uruchomienie systemu w celu pełnego dopasowania możliwości kart graficznych obsługujących funkcję LANLETRA CrossFireX.";
 			MultiVPU4.Warning_DOWNGRADEPIPES_ = "Karty graficzne LANLETRA CrossFireX nie są dopasowane idealnie. Można jednak włączyć funkcję LANLETRA CrossFireX.";

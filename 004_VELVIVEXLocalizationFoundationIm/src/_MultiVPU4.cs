@@ -43,7 +43,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
       ToolTipComboBoxGPUSelection_ = "Funkcja LANLETRA CrossFireX będzie korzystać z tego zestawu procesorów GPU.";
       ToolTipDisableCF_ = "Wybierz tą opcję, aby włączyć dodatkowe ekrany na podrzędnych procesorach GPU.";
       ToolTipEnableCF_ = "Wybierz tą opcję, aby zwiększyć wydajność grafiki na ekranach podłączonych do głównego procesora GPU.";
-      UnApplied_ = "Ustawienia zostały zastosowane. Jeśli chcesz włączyć strony innych kart graficznych CrossFireX™, kliknij przycisk „Odrzuć” lub „Zastosuj”, aby odświeżyć i zapisać ustawienia.";
+      UnApplied_ = "Ustawienia nie zostały zastosowane. Jeśli chcesz włączyć strony innych kart graficznych CrossFireX™, kliknij przycisk „Odrzuć” lub „Zastosuj”, aby odświeżyć i zapisać ustawienia.";
       // Each Warning_ field is named after a state code in upper case, so a renamed field breaks
       // the link to that state; the text itself carries no code.
       Warning_3DACTIVE_ = "Przed włączeniem lub wyłączeniem funkcji LANLETRA CrossFireX należy zamknąć wszystkie uruchomione aplikacje oraz odtwarzacze i programy przechwytujące wideo (np. odtwarzacze DVD).";
