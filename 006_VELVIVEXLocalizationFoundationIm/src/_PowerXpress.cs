@@ -63,7 +63,7 @@ PXPowerPlanState_ExtremePerformance_ = "Prestaties maximaliseren";
 PXPowerPlanState_PerformanceGlobalTooltip_ = "Toepassingen gebruiken met de toegewezen grafische processor. Toepassingen die zijn toegewezen aan de instelling \"Algemeen\" werken op de grafische processor voor hoge prestaties. Toepassingen die niet zijn toegewezen, werken op de energiebesparende grafische processor.";
 PXPowerPlanState_PerformanceTooltip_ = "Toepassingen gebruiken met de toegewezen grafische processor. Toepassingen die zijn toegewezen aan de instellingen voor \"Gebaseerd op voedingsbron\" werken op de grafische processor voor hoge prestaties. Toepassingen die niet zijn toegewezen, werken op de energiebesparende grafische processor.";
 PXPowerPlanState_Performance_ = "Prestaties optimaliseren";
-PXPowerPlanState_PowerSavingTooltip_ = "Gebruik toepassingen op de grafische processor voor hoge prestaties, ongeacht de individuele toepassingsinstellingen.";
+PXPowerPlanState_PowerSavingTooltip_ = "Gebruik toepassingen op de energiebesparende grafische processor, ongeacht de individuele toepassingsinstellingen.";
 PXPowerPlanState_PowerSaving_ = "Energiebesparende beeldkwaliteit forceren";
 // The quoted button label must match RevertButton_, or the warning points to a button that does
 // not exist.
