@@ -39,7 +39,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
             // Abbreviated tooltip. The ® sign needs the same encoding care as the other trademark
             // symbols.
             TooltipDisableA4_ = "Wählen Sie diese Opt., um d. Standard-Energieplan v. Windows® zu verw.";
-            TooltipEnableA4_ = "Wählen Sie diese Opt., um d. LANLETRA intelligente Standby-Funktion zu deaktiv.";
+            TooltipEnableA4_ = "Wählen Sie diese Opt., um d. LANLETRA intelligente Standby-Funktion zu aktiv.";
         }
     }
 }
