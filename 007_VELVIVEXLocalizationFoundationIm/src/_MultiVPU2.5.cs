@@ -11,8 +11,8 @@ namespace VELVIVEX.Localization.Foundation.Implementation
         internal static void _Load()
         {
             // Keywords form one comma-separated string with no spaces after the commas; the umlaut
-            // is written as the escape \xFC so the literal does not depend on the file's encoding.
-            PerformanceMVPU2KeyWord_ = "CrossFire,Multi-GPU,GPU,Beschleunigen,Leistung,Erweitern,Anzeige,Render,Spiele,Software,Spiel,3D,Technologie,Optimieren,FirePro,Radeon,Anschluss,Dongle,Br\xFCckenverbindung,Adapter";
+            // is written as the escape \u00FC so the literal does not depend on the file's encoding.
+            PerformanceMVPU2KeyWord_ = "CrossFire,Multi-GPU,GPU,Beschleunigen,Leistung,Erweitern,Anzeige,Render,Spiele,Software,Spiel,3D,Technologie,Optimieren,FirePro,Radeon,Anschluss,Dongle,Br\u00FCckenverbindung,Adapter";
             lblstrHotkeyToggleCF_ = "LANLETRA CrossFire\u2122 wechseln";
         }
     }
