@@ -41,7 +41,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
             VELVIVEX.Localization.Foundation.Private.WirelessDisplay.PageDescription_ = "사용 가능한 디스플레이에 연결하려면 아래 목록에서 디스플레이를 선택하고 연결을 누릅니다. 디스플레이 연결을 해제하려면 해당 디스플레이를 선택하고 '연결 끊기'를 클릭합니다. 디스플레이가 여러 개인 경우 목록 보기를 사용하십시오.";
             VELVIVEX.Localization.Foundation.Private.WirelessDisplay.PairingMsgTitle_ = "무선 디스플레이에 연결 중";
             VELVIVEX.Localization.Foundation.Private.WirelessDisplay.PinPairingMsgContent_ = "사용자 디스플레이에 나타날 때 PIN 번호를 입력하십시오.";
-            VELVIVEX.Localization.Foundation.Private.WirelessDisplay.RadioStateWarningMsgContent_ = "무선 디스플레이에 연결하려면 Wi-Fi 라디오를 꺼야 합니다.";
+            VELVIVEX.Localization.Foundation.Private.WirelessDisplay.RadioStateWarningMsgContent_ = "무선 디스플레이에 연결하려면 Wi-Fi 라디오를 켜야 합니다.";
             // Rescan_ and Scanning_ share a root, and StopScanning_ replaces Rescan_ while a scan
             // runs. The ellipsis in Scanning_ has a space before it.
             VELVIVEX.Localization.Foundation.Private.WirelessDisplay.Rescan_ = "검색";
