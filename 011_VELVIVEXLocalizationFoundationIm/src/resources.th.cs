@@ -195,7 +195,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
             Radeon3D.VSync_AlwaysOff_ = "ปิดตลอดเวลา";
             Radeon3D.VSync_AlwaysOn_ = "เปิดเสมอ";
             Radeon3D.VSync_OffUnlessApplication_ = "ปิด เว้นแต่แอพพลิเคชันระบุุ";
-            Radeon3D.VSync_OnUnlessApplication_ = "ปิด เว้นแต่แอพพลิเคชันระบุ";
+            Radeon3D.VSync_OnUnlessApplication_ = "เปิด เว้นแต่แอพพลิเคชันระบุ";
             Radeon3D.lblAANone_ = "ไม่มี";
             Radeon3D.lblstrAASettingEnhanceApp_ = "เพิ่มประสิทธิภาพการตั้งค่าแอพพลิเคชั่น";
             Radeon3D.lblstrAASettingOverride_ = "หักล้างการตั้งค่าแอพพลิเคชั่น";
