@@ -23,7 +23,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation.Fuel
 
             // The English source reads "Dim the display". Its tooltip text, DimDisplayACToolTip_,
             // speaks of the display dimming.
-            DimDisplay_ = "Desactivar la pantalla:"; //"Dim the display:";
+            DimDisplay_ = "Atenuar la pantalla:"; //"Dim the display:";
 
             // The label ends in a colon because the time choice follows it.
             TurnOffDisplay_ = "Apagar la pantalla:"; //"Turn off the display:";
