@@ -1396,7 +1396,7 @@ namespace VELVIVEX.APM.Server
             {
                 foreach (NamedProfileAdapterComposition comp in descriptor.Composition)
                 {
-                    foreach (string aspect in comp.Aspects)
+                    foreach (string aspect in comp.Aspects ?? new string[0])
                     {
                         if (aspect == SGraphicsCaste.DisplaysOptions_Name)
                         {
@@ -1424,7 +1424,7 @@ namespace VELVIVEX.APM.Server
             {
                 foreach (NamedProfileAdapterComposition comp in descriptor.Composition)
                 {
-                    foreach (string aspect in comp.Aspects)
+                    foreach (string aspect in comp.Aspects ?? new string[0])
                     {
                         if (aspect == SGraphicsCaste.DisplaysManager_Name)
                         {
@@ -2042,16 +2042,15 @@ namespace VELVIVEX.APM.Server
                                     {
                                         path = subSubNode.InnerText.ToLower();
                                     }
-                                    // This runs after each child, so an entry is stored as soon as
-                                    // FileName is seen. A Path that follows FileName within the
-                                    // same Application element is not added to the stored entry.
-                                    if (fileName != null && !exempts.ContainsKey(fileName))
-                                    {
-                                        ApplicationShutdownExempt exempt = new ApplicationShutdownExempt();
-                                        exempt.FileName = fileName;
-                                        exempt.Path = path;
-                                        exempts[fileName] = exempt;
-                                    }
+                                }
+                                // This runs after all children are read, so the entry holds both
+                                // the FileName and any Path of the same Application element.
+                                if (fileName != null && !exempts.ContainsKey(fileName))
+                                {
+                                    ApplicationShutdownExempt exempt = new ApplicationShutdownExempt();
+                                    exempt.FileName = fileName;
+                                    exempt.Path = path;
+                                    exempts[fileName] = exempt;
                                 }
                             }
                         }

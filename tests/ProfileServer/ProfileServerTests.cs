@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml;
@@ -78,6 +79,25 @@ namespace Tests
             Create("P1");
             Assert.Equal(new[] { "P1", "Sample" }, Names().OrderBy(n => n));
             Assert.True(File.Exists(ProfileFile("P1")));
+        }
+
+        [Fact]
+        public void CompositionWithoutAspectsIsCreated()
+        {
+            Manager_.CreateNamedProfile(new NamedProfileDescriptor { Name = "P1", Composition = new[] { new NamedProfileAdapterComposition { CasteName = "Graphics", AdapterName = "GPU0" } } });
+            Assert.Contains("P1", Names());
+        }
+
+        [Fact]
+        public void ExemptKeepsItsPathAfterReload()
+        {
+            ApplicationShutdownExempt exempt = new ApplicationShutdownExempt { FileName = "game.exe", Path = @"c:\games\game.exe" };
+            ApplicationsShutdown shutdown = new ApplicationsShutdown { ApplicationsShutdownExempts = new Dictionary<string, ApplicationShutdownExempt> { { "game.exe", exempt } } };
+            Manager_.CreateNamedProfile(new NamedProfileDescriptor { Name = "P1", ApplicationsShutdown = shutdown });
+            ProfileManager reloaded = new ProfileManager(Runtime_);
+            reloaded.CleanUp();
+            NamedProfileDescriptor p1 = reloaded.GetNamedProfiles().Single(p => p.Name == "P1");
+            Assert.Equal(@"c:\games\game.exe", p1.ApplicationsShutdown.ApplicationsShutdownExempts["game.exe"].Path);
         }
 
         [Fact]
