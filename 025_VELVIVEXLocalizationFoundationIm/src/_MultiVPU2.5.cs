@@ -32,16 +32,16 @@ namespace VELVIVEX.Localization.Foundation.Implementation
             VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_CrossFireSettings_ShowLogoText_DualGraphics_ = "LANLETRA Radeon™ Dual Graphics ステータス アイコンを表示する(該当する場合)";
             VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_DisableCF_Text_ = "LANLETRA CrossFire を無効にする";
             VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_DisableCF_Text_DualGraphics_ = "LANLETRA Radeon Dual Graphics を無効にする";
-            // The enable and disable tooltips are written as pairs. The enable tooltips at 170 and
-            // 171 also say "無効" (disabled), so the enable and disable texts differ mostly in
+            // The enable and disable tooltips are written as pairs. The enable tooltips say
+            // "有効" (enabled) and the disable tooltips say "無効" (disabled), and they also differ in
             // linked versus unlinked mode. Keep each pair in step when editing.
             VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_DisableCF_Text_TT_ = "この操作で、DirectX 9/10/11 および OpenGL アプリケーション向け LANLETRA CrossFire が無効になります。 DirectX 12 の LANLETRA CrossFire サポートは、アプリケーションで管理されています。 この設定により、DirectX12 アプリケーションはリンク解除モードで複数の GPU を活用できます。";
             VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_DisableDG_Text_TT_ = "この操作で、DirectX 9/10/11 および OpenGL アプリケーション向け LANLETRA Radeon Dual Graphics が無効になります。 DirectX 12 の LANLETRA Radeon Dual Graphics サポートは、アプリケーションで管理されています。 この設定により、DirectX12 アプリケーションはリンク解除モードで複数の GPU を活用できます。";
             VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_EnableCF_Select_VPU_Message_ = "お使いのシステムには、LANLETRA CrossFire に対応するグラフィック プロセッサーが 2 台以上搭載されています。 プライマリ グラフィック プロセッサーと組み合わせて使用したいグラフィック プロセッサーを選択してください。";
             VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_EnableCF_Text_ = "LANLETRA CrossFire を有効にする";
             VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_EnableCF_Text_DualGraphics_ = "LANLETRA Radeon Dual Graphics を有効にする";
-            VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_EnableCF_Text_TT_ = "この操作で、DirectX 9/10/11 および OpenGL アプリケーション向け LANLETRA CrossFire が無効になり、パフォーマンスが向上します。 DirectX 12 の LANLETRA CrossFire サポートは、アプリケーションで管理されています。 この設定により、DirectX 12 アプリケーションはリンクモードで複数の GPU を活用できます。";
-            VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_EnableDG_Text_TT_ = "この操作で、DirectX 9/10/11 および OpenGL アプリケーション向け LANLETRA Radeon Dual Graphics が無効になり、パフォーマンスが向上します。 DirectX 12 の LANLETRA Radeon Dual Graphics サポートは、アプリケーションで管理されています。 この設定により、DirectX 12 アプリケーションはリンクモードで複数の GPU を活用できます。";
+            VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_EnableCF_Text_TT_ = "この操作で、DirectX 9/10/11 および OpenGL アプリケーション向け LANLETRA CrossFire が有効になり、パフォーマンスが向上します。 DirectX 12 の LANLETRA CrossFire サポートは、アプリケーションで管理されています。 この設定により、DirectX 12 アプリケーションはリンクモードで複数の GPU を活用できます。";
+            VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_EnableDG_Text_TT_ = "この操作で、DirectX 9/10/11 および OpenGL アプリケーション向け LANLETRA Radeon Dual Graphics が有効になり、パフォーマンスが向上します。 DirectX 12 の LANLETRA Radeon Dual Graphics サポートは、アプリケーションで管理されています。 この設定により、DirectX 12 アプリケーションはリンクモードで複数の GPU を活用できます。";
             VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_EnableSelectVPUComboBox_TT_ = "LANLETRA CrossFire 用に使用する追加グラフィックス プロセッサーを選択してください。";
             VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_Instruction_Text_ = "グラフィックス パフォーマンスを向上するため、LANLETRA CrossFire を有効にします。";
             VELVIVEX.Localization.Foundation.Private.MultiVPU2.MultiVPU2_Instruction_Text_DualGraphics_ = "グラフィック パフォーマンスを強化するには、LANLETRA Radeon Dual Graphics を有効にします。";
