@@ -4,8 +4,7 @@ namespace VELVIVEX.Localization.Foundation.Private
 {
     /// <summary>
     /// Hotkey labels whose product name depends on the installed edition. Each getter starts with
-    /// the Catalyst text and swaps to the FirePro text only when ProductType, cast to int, equals
-    /// 0.
+    /// the Catalyst text and swaps to the FirePro text only when ProductType is Workstation.
     /// </summary>
     public abstract class HotkeyManager : Localization
     {
@@ -15,10 +14,9 @@ namespace VELVIVEX.Localization.Foundation.Private
             {
                 String szResult = HKLaunchApplication_CCC_;
 
-                // The check is on the raw integer, so only the enum member with value 0 picks
-                // FirePro. Any other value, including one not defined in the enum, gets the
-                // Catalyst wording.
-                if (0 == (int)Localization.ProductType)
+                // Only Workstation picks FirePro. Any other value, including one not defined in
+                // the enum, gets the Catalyst wording.
+                if (Localization.ProductType == AppProductType.Workstation)
                 {
                     szResult = HKLaunchApplication_CCCPro_;
                 }
@@ -33,7 +31,7 @@ namespace VELVIVEX.Localization.Foundation.Private
             {
                 String szResult = HKTextForApplication_CCC_;
 
-                if (0 == (int)Localization.ProductType)
+                if (Localization.ProductType == AppProductType.Workstation)
                 {
                     szResult = HKTextForApplication_CCCPro_;
                 }

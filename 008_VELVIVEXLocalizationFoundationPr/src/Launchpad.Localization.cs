@@ -4,7 +4,7 @@ namespace VELVIVEX.Localization.Foundation.Private
 {
     /// <summary>
     /// Setup assistant notices. Most properties pick the FirePro or Catalyst string by the same
-    /// ProductType == 0 test used in the hotkey labels.
+    /// ProductType == Workstation test used in the hotkey labels.
     /// </summary>
     public abstract class Launchpad : Localization
     {
@@ -19,9 +19,9 @@ namespace VELVIVEX.Localization.Foundation.Private
             {
                 String szResult = LaunchpadTitle_CCC_;
 
-                // Cast to int, the value 0 means the FirePro edition. Every other value falls back
+                // Workstation means the FirePro edition. Every other value falls back
                 // to the Catalyst text, so an unknown product type still yields readable wording.
-                if (0 == (int)Localization.ProductType)
+                if (Localization.ProductType == AppProductType.Workstation)
                 {
                     szResult = LaunchpadTitle_CCCPro_;
                 }
@@ -35,7 +35,7 @@ namespace VELVIVEX.Localization.Foundation.Private
             {
                 String szResult = LaunchpadChangeDescription_CCC_;
 
-                if (0 == (int)Localization.ProductType)
+                if (Localization.ProductType == AppProductType.Workstation)
                 {
                     szResult = LaunchpadChangeDescription_CCCPro_;
                 }
@@ -49,7 +49,7 @@ namespace VELVIVEX.Localization.Foundation.Private
             {
                 String szResult = LaunchpadXGPDescription_CCC_;
 
-                if (0 == (int)Localization.ProductType)
+                if (Localization.ProductType == AppProductType.Workstation)
                 {
                     szResult = LaunchpadXGPDescription_CCCPro_;
                 }
@@ -63,7 +63,7 @@ namespace VELVIVEX.Localization.Foundation.Private
             {
                 String szResult = LaunchpadWelcomeDescription_CCC_;
 
-                if (0 == (int)Localization.ProductType)
+                if (Localization.ProductType == AppProductType.Workstation)
                 {
                     szResult = LaunchpadWelcomeDescription_CCCPro_;
                 }
@@ -77,7 +77,7 @@ namespace VELVIVEX.Localization.Foundation.Private
             {
                 String szResult = LaunchpadWelcomeItem_CCC_;
 
-                if (0 == (int)Localization.ProductType)
+                if (Localization.ProductType == AppProductType.Workstation)
                 {
                     szResult = LaunchpadWelcomeItem_CCCPro_;
                 }
@@ -100,7 +100,7 @@ namespace VELVIVEX.Localization.Foundation.Private
             {
                 String szResult = Launchpad_WirelessDisplayDescription_CCC_;
 
-                if (0 == (int)Localization.ProductType)
+                if (Localization.ProductType == AppProductType.Workstation)
                 {
                     szResult = Launchpad_WirelessDisplayDescription_CCCPro_;
                 }
@@ -114,7 +114,7 @@ namespace VELVIVEX.Localization.Foundation.Private
             {
                 String szResult = Launchpad_MMVideoDescription_CCC_;
 
-                if (0 == (int)Localization.ProductType)
+                if (Localization.ProductType == AppProductType.Workstation)
                 {
                     szResult = Launchpad_MMVideoDescription_CCCPro_;
                 }
@@ -132,7 +132,7 @@ namespace VELVIVEX.Localization.Foundation.Private
             {
                 String szResult = Launchpad_MultiVPUUnplugDescription_CCC_;
 
-                if (0 == (int)Localization.ProductType)
+                if (Localization.ProductType == AppProductType.Workstation)
                 {
                     szResult = Launchpad_MultiVPUUnplugDescription_CCCPro_;
                 }
@@ -150,7 +150,7 @@ namespace VELVIVEX.Localization.Foundation.Private
             {
                 String szResult = Launchpad_ALICrossfireDescription_CCC_;
 
-                if (0 == (int)Localization.ProductType)
+                if (Localization.ProductType == AppProductType.Workstation)
                 {
                     szResult = Launchpad_ALICrossfireDescription_CCCPro_;
                 }

@@ -12,9 +12,9 @@ namespace VELVIVEX.Localization.Foundation.Private
         public static string SystemTrayString               { get {
                 String szResult = SystemTrayString_CCC_;
 
-                // Only an integer ProductType of 0 gives the FirePro label. All other values give
+                // Only the Workstation ProductType gives the FirePro label. All other values give
                 // the Catalyst label.
-                if (0 == (int)Localization.ProductType)
+                if (Localization.ProductType == AppProductType.Workstation)
                 {
                     szResult = SystemTrayString_CCCPro_;
                 }
