@@ -114,10 +114,10 @@ namespace VELVIVEX.Localization.Foundation.Private
         // The standard wording is the default for every product value except the one tested below.
         // An unknown or new product value therefore gets this text.
         string output = VELVIVEX.Localization.Foundation.Private.MultiVPU2.CCCRestartWarningLabel_CCC_;
-        // ProductType is read and cast on every call, not cached. A change to the product setting
+        // ProductType is read on every call, not cached. A change to the product setting
         // shows up on the next read of this label.
         global::VELVIVEX.Localization.Foundation.Private.AppProductType product = VELVIVEX.Localization.Foundation.Private.Localization.ProductType;
-        // Only the CCC product value switches the label to the _Pro_ text. Every other value keeps
+        // Only the Workstation value switches the label to the _Pro_ text. Every other value keeps
         // the standard text set above.
         if (product == VELVIVEX.Localization.Foundation.Private.AppProductType.Workstation)
         {

@@ -196,7 +196,7 @@ namespace VELVIVEX.Localization.Foundation.Private
         // The product is re-read on each call, so the label follows the current ProductType
         // instead of the one at first use.
         global::VELVIVEX.Localization.Foundation.Private.AppProductType product = VELVIVEX.Localization.Foundation.Private.Localization.ProductType;
-        // Only the CCC value selects the _Pro_ wording.
+        // Only the Workstation value selects the _Pro_ wording.
         if (product == VELVIVEX.Localization.Foundation.Private.AppProductType.Workstation)
         {
           output = VELVIVEX.Localization.Foundation.Private.MultiVPU4.CCCRestartWarningLabel_CCC_Pro_;
