@@ -537,12 +537,12 @@ namespace VELVIVEX.APM.Server
                         LogMessages.ReportErrorAndThrowException("The profile already exists.");
                     }
                     CreatedNamedProfile_ = new NamedProfileRecord(namedProfile);
-                    // This value is the negation of the selection, and it is passed to the builder
-                    // in that form.
-                    bool displayManagerSelected = !IsDisplayManagerSelected(namedProfile);
+                    // True when Display Manager is not selected. The builder takes the value in
+                    // that form.
+                    bool displayManagerNotSelected = !IsDisplayManagerSelected(namedProfile);
                     ProfileControllingOptions profileType = ProfileControllingOptions.GenericCCAA;
                     VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder.IncludedValues includedOptions = VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder.IncludedValues.OnlyGroupsInActiveDriverMode;
-                    VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder xmlBuilder = new VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder(profileType, includedOptions, false, true, true, true, false, displayManagerSelected, true);
+                    VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder xmlBuilder = new VELVIVEX.CLI.Foundation.Private.CCAAXmlBuilder(profileType, includedOptions, false, true, true, true, false, displayManagerNotSelected, true);
                     // With UseAllCCAASettings set, no filter callbacks are attached, so every
                     // caste, adapter and aspect is written.
                     if (!CreatedNamedProfile_.Descriptor.UseAllCCAASettings)
