@@ -3055,14 +3055,14 @@ namespace VELVIVEX.APM.Server
             int Locate(String textString, int start, int end, string posString)
             {
                 int patternLength = posString.Length;
-                int textLength = end - patternLength;
+                int lastStartIndex = end - patternLength;
                 int found = -1;
                 // Both strings are lowered, so a hit index in the lowered text is used as an index
                 // into the original text. This holds for the ASCII process names and paths
                 // compared here.
                 int foundSegment = textString.ToLower().IndexOf(posString.ToLower(), start);
 
-                if (foundSegment == -1 || foundSegment > textLength)
+                if (foundSegment == -1 || foundSegment > lastStartIndex)
                 {
                     found = -1;
                 }
