@@ -356,8 +356,7 @@ namespace VELVIVEX.APM.Server
                     {
                         if (needToShowMessage)
                         {
-                            string[] s = new string[4] { Start_Name,EEU_NAME,EEU_SYBEFEN13_NAME,profileName};
-                            Communications.CallMOM(s);
+                            Communications.CallMOM(new string[4] { Start_Name,EEU_NAME,EEU_SYBEFEN13_NAME,profileName});
                             return;
                         }
                     }
@@ -839,8 +838,7 @@ namespace VELVIVEX.APM.Server
                                         // fresh, so its document is read from this file when the
                                         // profile is first applied.
                                         xmlDoc.Save(pd.FileLocation);
-                                        NamedProfileRecord npr = new NamedProfileRecord(descriptor);
-                                        NamedProfiles_[descriptor.Name] = npr;
+                                        NamedProfiles_[descriptor.Name] = new NamedProfileRecord(descriptor);
                                         CreateProfileShortcut(descriptor);
                                         imported = true;
                                     }
@@ -1014,8 +1012,7 @@ namespace VELVIVEX.APM.Server
                     {
                          DateTime now  =DateTime.Now;
                          //since ToString uses system cultrure - build the string manualy - do not use format
-                         string name = string.Format("{0}_{1}_{2}_{3}_{4}_{5}", predefinedProfile.Name, now.Year, now.Month, now.Day, now.Hour, now.Minute) ;
-                         predefinedProfile.Name = name;
+                         predefinedProfile.Name = string.Format("{0}_{1}_{2}_{3}_{4}_{5}", predefinedProfile.Name, now.Year, now.Month, now.Day, now.Hour, now.Minute);
                     }
                 }
             }
