@@ -3,7 +3,7 @@ using VELVIVEX.Localization.Foundation.Private;
 namespace VELVIVEX.Localization.Foundation.Implementation
 { 
     /// <summary>
-    /// Italian keyword list for the TV adjustment page, kept in one static field of DeviceTV.
+    /// Italian keyword lists for the TV pages, kept in the static fields of DeviceTV.
     /// </summary>
     internal sealed class _DeviceTV : DeviceTV
     {
@@ -11,7 +11,9 @@ namespace VELVIVEX.Localization.Foundation.Implementation
         {
             // Comma-separated; "Controllo filtro" holds a space, so entries are cut only at
             // commas, never at spaces.
-            DeviceTV.DeviceTVAdjustmentKeyWord_ = "Ridimensiona,Immagine,Regola,Dimensioni,Orizzontale,Verticale,Underscan,Overscan,TV,Posizione,Dimensioni,Centro,Schermo,Video,Modalità,Automatico,Impostazioni,Formato,Modalità,NTSC,PAL,SECAM,Regione,Segnale,Paese,TV,Trasmetti,Aggiorna,Freq.,Risoluzione,Immagine,Qualità,Sfarfallio,Composito,Controllo filtro,S-Video,TV,Schermi,Desktop,Colore,Gamma,Luminosità,Tono,Tonalità,Contrasto,Reimposta,Correzione,RGB,Rosso,Verde,Blu";
+            DeviceTV.DeviceTVAdjustmentKeyWord_ = "Ridimensiona,Immagine,Regola,Dimensioni,Orizzontale,Verticale,Underscan,Overscan,TV,Posizione,Dimensioni,Centro,Schermo,Video,Modalità,Automatico,Impostazioni";
+            DeviceTV.DeviceTVFormatsKeyWord_ = "Formato,Modalità,NTSC,PAL,SECAM,Regione,Segnale,Paese,TV,Trasmetti,Aggiorna,Freq.,Risoluzione";
+            DeviceTV.DeviceTVImageQualityKeyWord_ = "Immagine,Qualità,Sfarfallio,Composito,Controllo filtro,S-Video,TV";
         }
 
         public _DeviceTV()

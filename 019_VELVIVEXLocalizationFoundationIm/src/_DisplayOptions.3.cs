@@ -27,7 +27,12 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     // Comma-separated search keywords; "Upplösning" appears twice, so any code splitting this list
     // gets a duplicate entry.
     _DisplayOptions.DisplaysOptionsKeyWord_ = "Identifiering,TV,Komponent,Video,Upplösning,Läge,Upplösning,Panorering,Upptäck bildskärmar";
+    _DisplayOptions.cbForceCVText_ = "Tvinga identifiering av komponentvideo";
+    _DisplayOptions.cbForceCVToolTip_ = "Tvingar fram identifiering av komponentvideoenheter som normalt inte identifieras av grafikkortet.";
+    _DisplayOptions.cbForceTVText_ = "Tvinga TV-identifiering";
+    _DisplayOptions.cbForceTVToolTip_ = "Tvingar identifiering av TV-apparater som inte har standardingångar och inte kan identifieras av grafikkortet.";
     _DisplayOptions.displayDetectOptionText_ = "Alternativ för bildskärmsidentifiering";
+    _DisplayOptions.gbForceDetectionText_ = "Om min enhet inte identifieras ...";
     // The button name quoted here must match the text used in the tooltip below.
     _DisplayOptions.rbManualDetectText_ = "Använd bara manuell identifiering (jag måste klicka på knappen Upptäck bildskärmar)";
     _DisplayOptions.rbManualDetectToolTip_ = "När det här alternativet är markerat måste du identifiera anslutna bildskärmar manuellt genom att klicka på Upptäck bildskärmar i Skapa och arrangera skrivbord.";

@@ -13,6 +13,12 @@ namespace VELVIVEX.Localization.Foundation.Implementation {
         /// whatever value it held before the call.
         /// </summary>
         static internal void _Load() {
+            CCCRestartWarningLabel_CCC_=
+                "LANLETRA Catalyst Control Center redémarrera si CrossFireX est activé ou désactivé.";
+            CCCRestartWarningLabel_CCC_Pro_=
+                "LANLETRA FirePro Control Center redémarrera si CrossFireX est activé ou désactivé.";
+            CheckBoxEnableCFNonAppProfile_=
+                "Activer LANLETRA CrossFireX pour les applications n\'ayant aucun profil d\'application associé";
             ComboBoxGPUCombinationsLabel_=
                 "Votre système possède plus de deux processeurs graphiques compatibles avec LANLETRA Cros" +
                 "sFireX. Sélectionnez la combinaison de GPU que vous voulez utiliser.";
@@ -45,6 +51,8 @@ namespace VELVIVEX.Localization.Foundation.Implementation {
                 "Désactiver LANLETRA CrossFireX";
             RadioButtonEnableCF_=
                 "Activer LANLETRA CrossFireX";
+            ToolTipCheckBoxEnableCFNonAppProfile_=
+                "Active LANLETRA CrossFireX pour les applications n\'ayant aucun profil d\'application prédéfini par LANLETRA ou défini par l\'utilisateur.";
             ToolTipComboBoxGPUSelection_=
                 "Cette combinaison de GPU sera utilisée pour LANLETRA CrossFireX.";
             ToolTipDisableCF_=

@@ -19,6 +19,9 @@ namespace VELVIVEX.Localization.Foundation.Implementation
         /// </summary>
         internal static void _Load()
         {
+            global::VELVIVEX.Localization.Foundation.Private.MultiVPU4.CCCRestartWarningLabel_CCC_ = "LANLETRA Catalyst Control Center redémarrera si CrossFireX est activé ou désactivé.";
+            global::VELVIVEX.Localization.Foundation.Private.MultiVPU4.CCCRestartWarningLabel_CCC_Pro_ = "LANLETRA FirePro Control Center redémarrera si CrossFireX est activé ou désactivé.";
+            global::VELVIVEX.Localization.Foundation.Private.MultiVPU4.CheckBoxEnableCFNonAppProfile_ = "Activer LANLETRA CrossFireX pour les applications n\'ayant aucun profil d\'application associé";
             // This text matches MultiVPU2_EnableCF_Select_VPU_Message_ word for word, but it is
             // stored in a separate holder. Corrections have to be made in both places.
             global::VELVIVEX.Localization.Foundation.Private.MultiVPU4.ComboBoxGPUCombinationsLabel_ = "Votre système possède plus de deux processeurs graphiques compatibles avec LANLETRA CrossFireX. Sélectionnez la combinaison de GPU que vous voulez utiliser.";
@@ -35,6 +38,7 @@ namespace VELVIVEX.Localization.Foundation.Implementation
             global::VELVIVEX.Localization.Foundation.Private.MultiVPU4.PerformanceMVPU4DiagnosticsKeyWord_ = "CrossFireX,Dépanner,Problème,Diagnostic,Problèmes,Problème,Corriger,Matériel,Quadri,Combinaison,Rendu,Affichage";
             global::VELVIVEX.Localization.Foundation.Private.MultiVPU4.RadioButtonDisableCF_ = "Désactiver LANLETRA CrossFireX";
             global::VELVIVEX.Localization.Foundation.Private.MultiVPU4.RadioButtonEnableCF_ = "Activer LANLETRA CrossFireX";
+            global::VELVIVEX.Localization.Foundation.Private.MultiVPU4.ToolTipCheckBoxEnableCFNonAppProfile_ = "Active LANLETRA CrossFireX pour les applications n\'ayant aucun profil d\'application prédéfini par LANLETRA ou défini par l\'utilisateur.";
             global::VELVIVEX.Localization.Foundation.Private.MultiVPU4.ToolTipComboBoxGPUSelection_ = "Cette combinaison de GPU sera utilisée pour LANLETRA CrossFireX.";
             global::VELVIVEX.Localization.Foundation.Private.MultiVPU4.ToolTipDisableCF_ = "Sélectionnez cette option pour activer des affichages supplémentaires sur les GPU secondaires.";
             global::VELVIVEX.Localization.Foundation.Private.MultiVPU4.ToolTipEnableCF_ = "Sélectionnez cette option pour accélérer les performances graphiques des affichages connectés au GPU primaire.";

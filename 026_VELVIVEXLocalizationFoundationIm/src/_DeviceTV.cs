@@ -7,9 +7,11 @@ namespace VELVIVEX.Localization.Foundation.Implementation
     {
         internal static void _Load()
         {
-            // One comma-separated search keyword list; an entry such as "S-Video" stays whole
+            // Comma-separated search keyword lists; an entry such as "S-Video" stays whole
             // because only commas divide it.
-            VELVIVEX.Localization.Foundation.Private.DeviceTV.DeviceTVAdjustmentKeyWord_ = "Αλλαγή μεγέθους,Εικόνα,Ρύθμιση,Μέγεθος,Οριζόντιο,Κάθετο,Μικρότερη κάλυψη,Μεγαλύτερη κάλυψη,TV,Θέση,Μέγεθος,Κέντρο,Οθόνη,Βίντεο,Λειτουργία,Αυτόματη,Ρυθμίσεις,Μορφή,Λειτουργία,NTSC,PAL,SECAM,Περιοχή,Σήμα,Χώρα,TV,Εκπομπή,Ανανέωση,Ρυθμός,Ανάλυση,Εικόνα,Ποιότητα,Flicker,Σύνθετο σήμα,Ευκρίνεια,S-Video,TV,Οθόνες,Επιφάνεια εργασίας,Χρώμα,Γάμμα,Φωτεινότητα,Χρωματ. τόνος,Απόχρωση,Αντίθεση,Επαναφορά,Διόρθωση,RGB,Κόκκινο,Πράσινο,Μπλε";
+            VELVIVEX.Localization.Foundation.Private.DeviceTV.DeviceTVAdjustmentKeyWord_ = "Αλλαγή μεγέθους,Εικόνα,Ρύθμιση,Μέγεθος,Οριζόντιο,Κάθετο,Μικρότερη κάλυψη,Μεγαλύτερη κάλυψη,TV,Θέση,Μέγεθος,Κέντρο,Οθόνη,Βίντεο,Λειτουργία,Αυτόματη,Ρυθμίσεις";
+            VELVIVEX.Localization.Foundation.Private.DeviceTV.DeviceTVFormatsKeyWord_ = "Μορφή,Λειτουργία,NTSC,PAL,SECAM,Περιοχή,Σήμα,Χώρα,TV,Εκπομπή,Ανανέωση,Ρυθμός,Ανάλυση";
+            VELVIVEX.Localization.Foundation.Private.DeviceTV.DeviceTVImageQualityKeyWord_ = "Εικόνα,Ποιότητα,Flicker,Σύνθετο σήμα,Ευκρίνεια,S-Video,TV";
         }
     }
 }
